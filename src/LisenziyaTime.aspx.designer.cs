@@ -1,0 +1,7 @@
+namespace TalraVex
+{
+    public partial class LisenziyaTime
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    }
+}
