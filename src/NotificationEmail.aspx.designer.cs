@@ -1,0 +1,29 @@
+namespace TalraVex
+{
+    public partial class NotificationEmail
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.Button Button3;
+        protected global::System.Web.UI.WebControls.Button btnHesabat;
+        protected global::System.Web.UI.WebControls.Button invSearch;
+        protected global::System.Web.UI.WebControls.Button invstatistc;
+        protected global::System.Web.UI.WebControls.Button btnShow_risk;
+        protected global::System.Web.UI.WebControls.Button btnAdd_risk;
+        protected global::System.Web.UI.WebControls.LinkButton btnSenedReg;
+        protected global::System.Web.UI.WebControls.Button btnİnsident;
+        protected global::System.Web.UI.WebControls.LinkButton btnEmailNotification;
+        protected global::System.Web.UI.HtmlControls.HtmlButton sidebarToggle;
+        protected global::System.Web.UI.WebControls.Label lblName;
+        protected global::System.Web.UI.WebControls.TextBox txtFrom;
+        protected global::System.Web.UI.WebControls.TextBox txtFromMailPass;
+        protected global::System.Web.UI.WebControls.TextBox txtPort;
+        protected global::System.Web.UI.WebControls.TextBox txtHostmail;
+        protected global::System.Web.UI.WebControls.TextBox txtTo;
+        protected global::System.Web.UI.WebControls.TextBox txtTo1;
+        protected global::System.Web.UI.WebControls.TextBox txtTo2;
+        protected global::System.Web.UI.WebControls.TextBox txtTo3;
+        protected global::System.Web.UI.WebControls.TextBox txtTo4;
+        protected global::System.Web.UI.WebControls.Button btnSave;
+        protected global::System.Web.UI.WebControls.Label lblmessage;
+    }
+}

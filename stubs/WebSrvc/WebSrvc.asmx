@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="WebSrvc.asmx.cs" Class="WebSrvc.WebSrvc" %>

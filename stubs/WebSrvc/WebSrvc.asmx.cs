@@ -1,0 +1,99 @@
+// Stand-in for the remote SOAP service WebSrvc (namespace http://tempuri.org/) that the site's pages call.
+// It keeps its data in SQLite (App_Data/seed.sql makes the database on first start) and has only the
+// operations the pages call; each returns the stored rows in the column order the pages read.
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Web.Hosting;
+using System.Web.Services;
+using Mono.Data.Sqlite;
+
+namespace WebSrvc
+{
+    [WebService(Namespace = "http://tempuri.org/")]
+    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
+    public class WebSrvc : WebService
+    {
+        private static readonly object initLock = new object();
+        private static string dbPath;
+
+        // The database named by WEBSRVC_DB (App_Data/websrvc.db if unset), made from seed.sql when it does not exist.
+        private static SqliteConnection Open()
+        {
+            lock (initLock)
+            {
+                if (dbPath == null)
+                {
+                    string path = Environment.GetEnvironmentVariable("WEBSRVC_DB");
+                    if (string.IsNullOrEmpty(path))
+                        path = HostingEnvironment.MapPath("~/App_Data/websrvc.db");
+                    if (!File.Exists(path))
+                    {
+                        using (var seedConnection = new SqliteConnection("Data Source=" + path))
+                        using (var seed = seedConnection.CreateCommand())
+                        {
+                            seedConnection.Open();
+                            seed.CommandText = File.ReadAllText(HostingEnvironment.MapPath("~/App_Data/seed.sql"));
+                            seed.ExecuteNonQuery();
+                        }
+                    }
+                    dbPath = path;
+                }
+            }
+            var connection = new SqliteConnection("Data Source=" + dbPath);
+            connection.Open();
+            return connection;
+        }
+
+        private static SqliteCommand Command(SqliteConnection connection, string sql, object[] values)
+        {
+            var command = connection.CreateCommand();
+            command.CommandText = sql;
+            for (int i = 0; i < values.Length; i++)
+                command.Parameters.AddWithValue("@p" + i, values[i]);
+            return command;
+        }
+
+        // Runs a query whose values are @p0, @p1, ... and gives its rows as one table of text columns.
+        private static DataTable Table(string sql, params object[] values)
+        {
+            using (var connection = Open())
+            using (var command = Command(connection, sql, values))
+            using (var reader = command.ExecuteReader())
+            {
+                var table = new DataTable("Table");
+                for (int i = 0; i < reader.FieldCount; i++)
+                    table.Columns.Add(reader.GetName(i), typeof(string));
+                while (reader.Read())
+                {
+                    var row = table.NewRow();
+                    for (int i = 0; i < reader.FieldCount; i++)
+                        row[i] = reader.IsDBNull(i) ? (object)DBNull.Value : Convert.ToString(reader.GetValue(i), CultureInfo.InvariantCulture);
+                    table.Rows.Add(row);
+                }
+                return table;
+            }
+        }
+
+        private static DataSet Query(string sql, params object[] values)
+        {
+            var set = new DataSet();
+            set.Tables.Add(Table(sql, values));
+            return set;
+        }
+
+        private static void Execute(string sql, params object[] values)
+        {
+            using (var connection = Open())
+            using (var command = Command(connection, sql, values))
+                command.ExecuteNonQuery();
+        }
+
+        [WebMethod]
+        public DataSet slctLogin(string UserName, string Password)
+        {
+            return Query("SELECT UserName, Password FROM Users WHERE UserName = @p0 AND Password = @p1", UserName, Password);
+        }
+    }
+}

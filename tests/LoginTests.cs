@@ -1,0 +1,34 @@
+using Xunit;
+
+namespace TalraVex.Tests;
+
+[Collection("site")]
+public class LoginTests
+{
+    [Fact]
+    public async Task SigningInWithTheCaptchaShownRedirectsToTheDashboard()
+    {
+        using var browser = new Browser();
+        await browser.SignIn();
+        Assert.Contains("/Defaultt.aspx", browser.Redirects);
+    }
+
+    [Fact]
+    public async Task AWrongCaptchaIsRefused()
+    {
+        using var browser = new Browser();
+        await browser.Get(Browser.Site);
+        await browser.Post("btnLogin", new() { ["txtLog"] = "admin", ["txtPass"] = "Admin123", ["txtCap"] = "yanlış" });
+        Assert.Equal("Verifikasiya kodu yalnışdır", browser.Text("lblerror"));
+        Assert.Empty(browser.Redirects);
+    }
+
+    [Fact]
+    public async Task AnEmptyPasswordIsRefused()
+    {
+        using var browser = new Browser();
+        await browser.Get(Browser.Site + "Logiin.aspx");
+        await browser.Post("btnLogin", new() { ["txtLog"] = "admin", ["txtPass"] = "", ["txtCap"] = browser.Text("txt") });
+        Assert.Equal("Parol yalnışdır", browser.Text("lblerror"));
+    }
+}
