@@ -6,6 +6,7 @@ set -eu
 root=$(cd "$(dirname "$0")" && pwd)
 run=${RUN_DIR:-$root/.run}
 mkdir -p "$run/nginx" "$run/home" "$root/src/PDF file"
+chmod 755 "$run"  # nginx workers write request bodies under it
 export WEBSRVC_DB=${WEBSRVC_DB:-$run/websrvc.db}
 export HOME=$run/home
 trap 'trap - EXIT TERM INT; kill $(jobs -p) 2>/dev/null; wait' EXIT TERM INT

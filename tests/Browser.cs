@@ -68,12 +68,13 @@ public sealed class Browser : IDisposable
         return fields;
     }
 
-    private async Task Send(HttpRequestMessage request)
+    public async Task Send(HttpRequestMessage request)
     {
         Redirects.Clear();
         var referer = Url;
         while (true)
         {
+            request.RequestUri = new Uri(Url, request.RequestUri.OriginalString);
             request.Headers.Referrer = referer;
             Response = await http.SendAsync(request);
             if ((int)Response.StatusCode is < 300 or >= 400) break;
@@ -101,6 +102,13 @@ public sealed class Browser : IDisposable
     {
         var rows = Doc.GetElementbyId(id)?.SelectNodes(".//tr[td]") ?? Enumerable.Empty<HtmlNode>();
         return rows.Select(r => r.SelectNodes("td").Select(td => WebUtility.HtmlDecode(td.InnerText).Trim()).ToArray()).ToList();
+    }
+
+    // The background colour that each data row of a grid is given.
+    public List<string> RowColors(string id)
+    {
+        var rows = Doc.GetElementbyId(id)?.SelectNodes(".//tr[td]") ?? Enumerable.Empty<HtmlNode>();
+        return rows.Select(r => System.Text.RegularExpressions.Regex.Match(r.GetAttributeValue("style", ""), "background-color:(#\\w+)").Groups[1].Value).ToList();
     }
 
     public void Dispose() => http.Dispose();

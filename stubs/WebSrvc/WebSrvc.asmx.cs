@@ -95,5 +95,69 @@ namespace WebSrvc
         {
             return Query("SELECT UserName, Password FROM Users WHERE UserName = @p0 AND Password = @p1", UserName, Password);
         }
+
+        private const string UsageCpu = "SELECT IP, MAC, Host, Cpu AS CPU, Uptime, Speed FROM Usage";
+        private const string UsageRam = "SELECT IP, MAC, Host, RamTotal AS Total, RamFree AS Free, RamUsed AS Used FROM Usage";
+        private const string UsageHdd = "SELECT IP, MAC, Host, HddTotal AS Total, HddFree AS Free, HddUsed AS Used FROM Usage";
+        private const string UsageNet = "SELECT IP, MAC, Host, NetName AS Name, BytesSent || ' KB/s' AS BytesSent, BytesReceived || ' KB/s' AS BytesReceived FROM Usage";
+
+        [WebMethod]
+        public DataSet slctUsageCpu() { return Query(UsageCpu + " ORDER BY IP"); }
+
+        [WebMethod]
+        public DataSet slctUsageRam() { return Query(UsageRam + " ORDER BY IP"); }
+
+        [WebMethod]
+        public DataSet slctUsageHdd() { return Query(UsageHdd + " ORDER BY IP"); }
+
+        [WebMethod]
+        public DataSet slctUsageNet() { return Query(UsageNet + " ORDER BY IP"); }
+
+        [WebMethod]
+        public DataSet slctUsageCpubyHost(string host) { return Query(UsageCpu + " WHERE Host = @p0", host); }
+
+        [WebMethod]
+        public DataSet slctUsageCpubyIp(string ip) { return Query(UsageCpu + " WHERE IP = @p0", ip); }
+
+        [WebMethod]
+        public DataSet slctUsageRambyHost(string host) { return Query(UsageRam + " WHERE Host = @p0", host); }
+
+        [WebMethod]
+        public DataSet slctUsageRambyIp(string ip) { return Query(UsageRam + " WHERE IP = @p0", ip); }
+
+        [WebMethod]
+        public DataSet slctUsageHddbyHost(string host) { return Query(UsageHdd + " WHERE Host = @p0", host); }
+
+        [WebMethod]
+        public DataSet slctUsageHddbyIp(string ip) { return Query(UsageHdd + " WHERE IP = @p0", ip); }
+
+        [WebMethod]
+        public DataSet slctUsageNetbyHost(string host) { return Query(UsageNet + " WHERE Host = @p0", host); }
+
+        [WebMethod]
+        public DataSet slctUsageNetbyIp(string ip) { return Query(UsageNet + " WHERE IP = @p0", ip); }
+
+        [WebMethod]
+        public DataSet slctUsageFillDrpHost() { return Query("SELECT Host FROM Usage ORDER BY Host"); }
+
+        [WebMethod]
+        public DataSet slctUsageFillDrpIp() { return Query("SELECT IP FROM Usage ORDER BY IP"); }
+
+        // The PCs whose CPU, RAM or HDD use is above limit percent, with what is above it.
+        [WebMethod]
+        public DataTable slctAlarmWarning(int limit)
+        {
+            var table = Table(@"SELECT IP, Host, trim(
+                    CASE WHEN Cpu > @p0 THEN 'CPU ' || Cpu || '% ' ELSE '' END ||
+                    CASE WHEN RamUsed * 100 / RamTotal > @p0 THEN 'RAM ' || round(RamUsed * 100 / RamTotal, 1) || '% ' ELSE '' END ||
+                    CASE WHEN HddUsed * 100 / HddTotal > @p0 THEN 'HDD ' || round(HddUsed * 100 / HddTotal, 1) || '%' ELSE '' END) AS Yüklənmə
+                FROM Usage WHERE Cpu > @p0 OR RamUsed * 100 / RamTotal > @p0 OR HddUsed * 100 / HddTotal > @p0 ORDER BY IP", limit);
+            table.TableName = "AlarmWarning";
+            return table;
+        }
+
+        // Drops the current usage of the agents that have no inventory record.
+        [WebMethod]
+        public void DeleteNotExistNewAgent() { Execute("DELETE FROM Usage WHERE IP NOT IN (SELECT IP FROM compSys)"); }
     }
 }

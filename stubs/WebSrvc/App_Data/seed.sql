@@ -1,3 +1,24 @@
 -- Schema and seed data of the WebSrvc stand-in; run once, when the database file does not exist.
 CREATE TABLE Users (UserName TEXT NOT NULL, Password TEXT NOT NULL);
 INSERT INTO Users VALUES ('admin', 'Admin123');
+
+-- The PCs of the inventory, one row each.
+CREATE TABLE compSys (IP TEXT PRIMARY KEY, MAC TEXT, Host TEXT, UserName TEXT, Manufacturer TEXT, Model TEXT,
+    SystemType TEXT, Class TEXT, Updated TEXT);
+INSERT INTO compSys VALUES
+    ('192.168.10.11', '00-1A-2B-3C-4D-11', 'PC-MUHASIB', 'aysel', 'Dell Inc.', 'OptiPlex 7070', 'x64-based PC', 'Desktop', datetime('now', 'localtime', '-2 hours')),
+    ('192.168.10.12', '00-1A-2B-3C-4D-12', 'PC-KATIB', 'rauf', 'HP', 'ProDesk 400 G6', 'x64-based PC', 'Desktop', datetime('now', 'localtime', '-1 days')),
+    ('192.168.10.13', '00-1A-2B-3C-4D-13', 'PC-ADMIN', 'elvin', 'Lenovo', 'ThinkPad T14', 'x64-based PC', 'Laptop', datetime('now', 'localtime', '-30 minutes')),
+    ('192.168.10.14', '00-1A-2B-3C-4D-14', 'SRV-DATA', 'server', 'Dell Inc.', 'PowerEdge T40', 'x64-based PC', 'Server', datetime('now', 'localtime', '-3 days')),
+    ('192.168.10.15', '00-1A-2B-3C-4D-15', 'PC-ANBAR', 'nigar', 'HP', 'ProDesk 400 G6', 'x64-based PC', 'Desktop', datetime('now', 'localtime', '-5 hours'));
+
+-- The latest usage figures each agent reported: CPU in percent, RAM and HDD in GB, network in KB/s.
+CREATE TABLE Usage (IP TEXT PRIMARY KEY, MAC TEXT, Host TEXT, Cpu REAL, Uptime TEXT, Speed TEXT,
+    RamTotal REAL, RamFree REAL, RamUsed REAL, HddTotal REAL, HddFree REAL, HddUsed REAL,
+    NetName TEXT, BytesSent REAL, BytesReceived REAL, Tarix TEXT);
+INSERT INTO Usage VALUES
+    ('192.168.10.11', '00-1A-2B-3C-4D-11', 'PC-MUHASIB', 95.4, '2 gün 03:15', '3.2 GHz', 8, 3.2, 4.8, 465.76, 200.5, 265.26, 'Intel(R) Ethernet Connection I219-V', 120.5, 850.25, datetime('now', 'localtime')),
+    ('192.168.10.12', '00-1A-2B-3C-4D-12', 'PC-KATIB', 84.7, '0 gün 05:40', '2.9 GHz', 8, 4.5, 3.5, 238.47, 150.2, 88.27, 'Realtek PCIe GbE Family Controller', 35.75, 210.4, datetime('now', 'localtime')),
+    ('192.168.10.13', '00-1A-2B-3C-4D-13', 'PC-ADMIN', 35.2, '1 gün 01:05', '1.8 GHz', 16, 9.1, 6.9, 476.94, 300.1, 176.84, 'Intel(R) Wi-Fi 6 AX201', 64.1, 512.9, datetime('now', 'localtime')),
+    ('192.168.10.14', '00-1A-2B-3C-4D-14', 'SRV-DATA', 12.6, '14 gün 22:30', '3.4 GHz', 16, 0.8, 15.2, 931.51, 500, 431.51, 'Broadcom NetXtreme Gigabit Ethernet', 980.3, 1450.6, datetime('now', 'localtime')),
+    ('192.168.10.15', '00-1A-2B-3C-4D-15', 'PC-ANBAR', 48.3, '0 gün 02:10', '2.9 GHz', 4, 1.9, 2.1, 465.76, 18.3, 447.46, 'Realtek PCIe GbE Family Controller', 12.4, 95.8, datetime('now', 'localtime'));
