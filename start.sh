@@ -1,7 +1,9 @@
 #!/usr/bin/env bash
-# Starts the site on http://localhost:8080/ and the WebSrvc stand-in on http://localhost:8081/WebSrvc.asmx
-# (nginx in front of fastcgi-mono-server4) and runs until stopped. Build first (dotnet build or dotnet test).
-# RUN_DIR (default .run/) keeps the service's database, the logs and the server configuration.
+# Starts the site on http://localhost:8080/, the WebSrvc stand-in on http://localhost:8081/WebSrvc.asmx
+# (nginx in front of fastcgi-mono-server4) and the stand-in mail server, and runs until stopped.
+# Build first (dotnet build or dotnet test).
+# RUN_DIR (default .run/) keeps the service's database, the logs, the server configuration and, in mail/,
+# each message that the stand-in mail server on localhost:2525 received.
 set -eu
 root=$(cd "$(dirname "$0")" && pwd)
 run=${RUN_DIR:-$root/.run}
@@ -10,6 +12,12 @@ chmod 755 "$run"  # nginx workers write request bodies under it
 export WEBSRVC_DB=${WEBSRVC_DB:-$run/websrvc.db}
 export HOME=$run/home
 trap 'trap - EXIT TERM INT; kill $(jobs -p) 2>/dev/null; wait' EXIT TERM INT
+
+# the stand-in mail server, with a certificate for localhost that the site's mono process trusts
+[ -f "$run/mail.pem" ] || openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj /CN=localhost \
+    -addext subjectAltName=DNS:localhost -keyout "$run/mail.key" -out "$run/mail.pem" 2>/dev/null
+cert-sync --user "$run/mail.pem" >/dev/null
+/usr/bin/python3 "$root/stubs/mailserver.py" 2525 "$run/mail.pem" "$run/mail.key" "$run/mail" >"$run/mail.log" 2>&1 &
 
 fastcgi-mono-server4 /applications=/:"$root/src" /socket=tcp:127.0.0.1:9080 >"$run/site.log" 2>&1 &
 fastcgi-mono-server4 /applications=/:"$root/stubs/WebSrvc" /socket=tcp:127.0.0.1:9081 >"$run/websrvc.log" 2>&1 &

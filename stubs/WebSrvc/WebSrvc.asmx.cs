@@ -6,6 +6,8 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Web.Hosting;
+using System.Security.Cryptography;
+using System.Text;
 using System.Web.Services;
 using Mono.Data.Sqlite;
 
@@ -159,5 +161,41 @@ namespace WebSrvc
         // Drops the current usage of the agents that have no inventory record.
         [WebMethod]
         public void DeleteNotExistNewAgent() { Execute("DELETE FROM Usage WHERE IP NOT IN (SELECT IP FROM compSys)"); }
+
+        // The mail settings are kept as the settings page encrypts them (TripleDES, ECB, PKCS7, the key the MD5 of the
+        // page's key string) and are given back in clear, to be used as addresses.
+        private static string Decrypt(string text)
+        {
+            var textBytes = Convert.FromBase64String(text);
+            using (var md5 = new MD5CryptoServiceProvider())
+            using (var tDes = new TripleDESCryptoServiceProvider { Key = md5.ComputeHash(Encoding.UTF8.GetBytes("ENCRYPTION_KEY_PLACEHOLDER")), Mode = CipherMode.ECB, Padding = PaddingMode.PKCS7 })
+                return Encoding.UTF8.GetString(tDes.CreateDecryptor().TransformFinalBlock(textBytes, 0, textBytes.Length));
+        }
+
+        private static DataSet Decrypted(DataSet set, params int[] columns)
+        {
+            foreach (DataRow row in set.Tables[0].Rows)
+                foreach (int column in columns)
+                    row[column] = Decrypt((string)row[column]);
+            return set;
+        }
+
+        [WebMethod]
+        public DataSet slctMail() { return Decrypted(Query("SELECT FromMail, Port, Host, Password FROM MailSetting"), 0, 2, 3); }
+
+        [WebMethod]
+        public DataSet slctToMail() { return Decrypted(Query("SELECT Address FROM ToMail ORDER BY ID"), 0); }
+
+        [WebMethod]
+        public void inserNotificationMail(string fromMail, int port, string host, string password)
+        {
+            Execute("DELETE FROM MailSetting; INSERT INTO MailSetting VALUES (@p0, @p1, @p2, @p3)", fromMail, port, host, password);
+        }
+
+        [WebMethod]
+        public void inserNotificationToMail(string to1, string to2, string to3, string to4, string to5)
+        {
+            Execute("DELETE FROM ToMail; INSERT INTO ToMail (Address) VALUES (@p0), (@p1), (@p2), (@p3), (@p4)", to1, to2, to3, to4, to5);
+        }
     }
 }

@@ -22,3 +22,10 @@ INSERT INTO Usage VALUES
     ('192.168.10.13', '00-1A-2B-3C-4D-13', 'PC-ADMIN', 35.2, '1 gün 01:05', '1.8 GHz', 16, 9.1, 6.9, 476.94, 300.1, 176.84, 'Intel(R) Wi-Fi 6 AX201', 64.1, 512.9, datetime('now', 'localtime')),
     ('192.168.10.14', '00-1A-2B-3C-4D-14', 'SRV-DATA', 12.6, '14 gün 22:30', '3.4 GHz', 16, 0.8, 15.2, 931.51, 500, 431.51, 'Broadcom NetXtreme Gigabit Ethernet', 980.3, 1450.6, datetime('now', 'localtime')),
     ('192.168.10.15', '00-1A-2B-3C-4D-15', 'PC-ANBAR', 48.3, '0 gün 02:10', '2.9 GHz', 4, 1.9, 2.1, 465.76, 18.3, 447.46, 'Realtek PCIe GbE Family Controller', 12.4, 95.8, datetime('now', 'localtime'));
+
+-- Alert mail settings, encrypted as the mail settings page keeps them; the server is the stand-in mail server.
+CREATE TABLE MailSetting (FromMail TEXT, Port INTEGER, Host TEXT, Password TEXT);
+INSERT INTO MailSetting VALUES ('KHOiAep9TQY09t5zxlSUr0mUkIlZGemq', 2525, 'ungZ0MKiUGZhNteBhl+FOg==', '4gxEgt7z/h5JlJCJWRnpqg==');
+CREATE TABLE ToMail (ID INTEGER PRIMARY KEY AUTOINCREMENT, Address TEXT);
+INSERT INTO ToMail (Address) VALUES ('Beiql8WTNQYVWx37uKJ1KWdvybyC3Nnn'), ('qZEBQORV+eYVWx37uKJ1KWdvybyC3Nnn'),
+    ('xu8MvaTJf2o09t5zxlSUr0mUkIlZGemq'), ('BrzwLvOk8L/EsY8MiVkGpzT23nPGVJSvSZSQiVkZ6ao='), ('rSBHELT8/MFYUd+zvuMLgPDIec2BCeh9');
