@@ -323,6 +323,7 @@ namespace TalraVex
             if (drpKategoryIpHost.SelectedIndex == 0)
             {
                 lblMess.Text = "Kateqoriya Seç";
+                return;
             }
             else
             {
@@ -333,6 +334,7 @@ namespace TalraVex
                         if (txtFromDate.Text == "" && txtToDate.Text == "")
                         {
                             lblMess.Text = "Tarix Seç";
+                            return;
                         }
                         else
                         {

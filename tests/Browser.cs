@@ -24,12 +24,14 @@ public sealed class Browser : IDisposable
         await Post("btnLogin", new() { ["txtLog"] = "admin", ["txtPass"] = "Admin123", ["txtCap"] = Text("txt") });
     }
 
-    // Posts the page's form back with its current field values, the changes given, and the control that posts:
+    // Posts the page's form back with its current field values, the changes given (null takes a field out, as an
+    // unticked box), and the control that posts:
     // a button's name, an image button's name (sent as name.x and name.y), or an __EVENTTARGET for the others.
     public Task Post(string control, Dictionary<string, string> set = null, string argument = "", (string Name, string File, byte[] Data)? upload = null)
     {
         var fields = Fields();
-        foreach (var pair in set ?? new()) fields[pair.Key] = pair.Value;
+        foreach (var pair in set ?? new())
+            if (pair.Value == null) fields.Remove(pair.Key); else fields[pair.Key] = pair.Value;
         var input = Doc.DocumentNode.SelectSingleNode($"//input[@name='{control}']");
         var type = input?.GetAttributeValue("type", "") ?? "";
         if (type == "image") { fields[control + ".x"] = "5"; fields[control + ".y"] = "5"; }

@@ -197,5 +197,72 @@ namespace WebSrvc
         {
             Execute("DELETE FROM ToMail; INSERT INTO ToMail (Address) VALUES (@p0), (@p1), (@p2), (@p3), (@p4)", to1, to2, to3, to4, to5);
         }
+
+        [WebMethod]
+        public DataSet slctUsageRepIP() { return Query("SELECT DISTINCT IP FROM UsageHistory ORDER BY IP"); }
+
+        [WebMethod]
+        public DataSet slctUsageRepHost() { return Query("SELECT DISTINCT Host FROM UsageHistory ORDER BY Host"); }
+
+        // The history of one PC, by its IP or its host name, in the columns the report reads for each figure.
+        private static readonly string[] HistoryColumns =
+        {
+            "SELECT ID, IP, MAC, Host, Cpu AS CPU, Uptime, Speed, ",
+            "SELECT ID, IP, Host, RamTotal AS Həcmi, RamFree AS Boş, round(RamUsed * 100 / RamTotal, 1) AS Faiz, RamUsed AS İstifadə, ",
+            "SELECT ID, IP, Host, HddTotal AS Həcmi, HddFree AS Boş, round(HddUsed * 100 / HddTotal, 1) AS Faiz, HddUsed AS İstifadə, ",
+            "SELECT ID, IP, Host, MAC, NetName AS Adapter, BytesSent AS Göndərilmiş, BytesReceived AS Qəbul, "
+        };
+
+        private static DataSet History(string figure, string where, params object[] values)
+        {
+            string select = HistoryColumns[Array.IndexOf(new[] { "cpu", "ram", "hdd", "net" }, figure)];
+            return Query(select + "date(h.Tarix) AS Tarix, time(h.Tarix) AS Saat FROM UsageHistory h WHERE (IP = @p0 OR Host = @p1) AND "
+                + where + " ORDER BY h.Tarix", values);
+        }
+
+        // Between two dates (yyyy-MM-dd, as the date boxes send them); an empty one leaves that end open.
+        private const string Dates = "(@p2 = '' OR date(h.Tarix) >= @p2) AND (@p3 = '' OR date(h.Tarix) <= @p3)";
+
+        [WebMethod]
+        public DataSet slctusageRepTarix_cpu(string prm1, string prm2, string param, string param1) { return History("cpu", Dates, param, param1, prm1, prm2); }
+
+        [WebMethod]
+        public DataSet slctusageRepTarix_ram(string prm1, string prm2, string param, string param1) { return History("ram", Dates, param, param1, prm1, prm2); }
+
+        [WebMethod]
+        public DataSet slctusageRepTarix_hdd(string prm1, string prm2, string param, string param1) { return History("hdd", Dates, param, param1, prm1, prm2); }
+
+        [WebMethod]
+        public DataSet slctusageRepTarix_net(string prm1, string prm2, string param, string param1) { return History("net", Dates, param, param1, prm1, prm2); }
+
+        // Between two dates, at the hours from saat1 to saat2 (HH:mm) of each day.
+        private const string Hours = Dates + " AND strftime('%H:%M', h.Tarix) BETWEEN @p4 AND @p5";
+
+        [WebMethod]
+        public DataSet slctusageRepTarixSaat_cpu(string prm1, string prm2, string saat1, string saat2, string param, string param1) { return History("cpu", Hours, param, param1, prm1, prm2, saat1, saat2); }
+
+        [WebMethod]
+        public DataSet slctusageRepTarixSaat_ram(string prm1, string prm2, string saat1, string saat2, string param, string param1) { return History("ram", Hours, param, param1, prm1, prm2, saat1, saat2); }
+
+        [WebMethod]
+        public DataSet slctusageRepTarixSaat_hdd(string prm1, string prm2, string saat1, string saat2, string param, string param1) { return History("hdd", Hours, param, param1, prm1, prm2, saat1, saat2); }
+
+        [WebMethod]
+        public DataSet slctusageRepTarixSaat_net(string prm1, string prm2, string saat1, string saat2, string param, string param1) { return History("net", Hours, param, param1, prm1, prm2, saat1, saat2); }
+
+        // The last period: period is a negative number of days.
+        private const string Period = "h.Tarix >= datetime('now', 'localtime', @p2 || ' days')";
+
+        [WebMethod]
+        public DataSet slctusageRepDovr_cpu(int period, string ip, string host) { return History("cpu", Period, ip, host, period); }
+
+        [WebMethod]
+        public DataSet slctusageRepDovr_ram(int period, string ip, string host) { return History("ram", Period, ip, host, period); }
+
+        [WebMethod]
+        public DataSet slctusageRepDovr_hdd(int period, string ip, string host) { return History("hdd", Period, ip, host, period); }
+
+        [WebMethod]
+        public DataSet slctusageRepDovr_net(int period, string ip, string host) { return History("net", Period, ip, host, period); }
     }
 }

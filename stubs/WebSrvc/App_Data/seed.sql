@@ -29,3 +29,16 @@ INSERT INTO MailSetting VALUES ('KHOiAep9TQY09t5zxlSUr0mUkIlZGemq', 2525, 'ungZ0
 CREATE TABLE ToMail (ID INTEGER PRIMARY KEY AUTOINCREMENT, Address TEXT);
 INSERT INTO ToMail (Address) VALUES ('Beiql8WTNQYVWx37uKJ1KWdvybyC3Nnn'), ('qZEBQORV+eYVWx37uKJ1KWdvybyC3Nnn'),
     ('xu8MvaTJf2o09t5zxlSUr0mUkIlZGemq'), ('BrzwLvOk8L/EsY8MiVkGpzT23nPGVJSvSZSQiVkZ6ao='), ('rSBHELT8/MFYUd+zvuMLgPDIec2BCeh9');
+
+-- Usage history: the figures the agents reported over time; the seed's are dated from 10 minutes to 10 days ago.
+CREATE TABLE UsageHistory (ID INTEGER PRIMARY KEY AUTOINCREMENT, IP TEXT, MAC TEXT, Host TEXT, Cpu REAL, Uptime TEXT,
+    Speed TEXT, RamTotal REAL, RamFree REAL, RamUsed REAL, HddTotal REAL, HddFree REAL, HddUsed REAL,
+    NetName TEXT, BytesSent REAL, BytesReceived REAL, Tarix TEXT);
+INSERT INTO UsageHistory (IP, MAC, Host, Cpu, Uptime, Speed, RamTotal, RamFree, RamUsed, HddTotal, HddFree, HddUsed,
+    NetName, BytesSent, BytesReceived, Tarix)
+SELECT IP, MAC, Host, round(Cpu * column2, 1), Uptime, Speed, RamTotal, round(RamTotal - RamUsed * column2, 2),
+    round(RamUsed * column2, 2), HddTotal, round(HddTotal - HddUsed + column1 / 1440.0, 2), round(HddUsed - column1 / 1440.0, 2),
+    NetName, round(BytesSent * column2, 2), round(BytesReceived * column2, 2),
+    datetime('now', 'localtime', '-' || column1 || ' minutes')
+FROM Usage, (VALUES (10, 1.0), (40, 0.9), (180, 0.7), (480, 0.85), (1200, 0.6), (2880, 0.75), (5760, 0.5), (8640, 0.8), (14400, 0.65))
+ORDER BY column1 DESC, IP;
