@@ -11,6 +11,8 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using iTextSharp.text.html;
 using iTextSharp.text.html.simpleparser;
+using HTMLWorker = iTextSharp.text.html.simpleparser.HtmlWorker;
+using System.IO;
 using System.Web.Services;
 
 namespace TalraVex
@@ -839,7 +841,25 @@ namespace TalraVex
         { }
         private void ExportGridToPDF()
         {
-           
+            Response.ContentType = "application/pdf";
+            Response.AddHeader("content-disposition", "attachment;filename=Hesabat.pdf");
+            Response.Cache.SetCacheability(HttpCacheability.NoCache);
+            StringWriter stringWrite = new StringWriter();
+            HtmlTextWriter htmlWrite = new HtmlTextWriter(stringWrite);
+            GridView grid = grdAll.Visible ? grdAll : grdResult.Visible ? grdResult : grdgLastRows;
+            grid.RenderControl(htmlWrite);
+            var stringReader = new StringReader(stringWrite.ToString());
+            var document = new Document(PageSize.A4, 10f, 10f, 10f, 0f);
+            var htmlparser = new HTMLWorker(document);
+
+            PdfWriter.GetInstance(document, Response.OutputStream);
+            document.Open();
+            htmlparser.Parse(stringReader);
+
+            document.Close();
+            Response.Write(document);
+            Response.End();
+            grid.DataBind();
         }
       
         protected void LinkButton1_Click(object sender, EventArgs e)

@@ -113,5 +113,17 @@ public sealed class Browser : IDisposable
         return rows.Select(r => System.Text.RegularExpressions.Regex.Match(r.GetAttributeValue("style", ""), "background-color:(#\\w+)").Groups[1].Value).ToList();
     }
 
+    // The text of the PDF the last response sent, as pdftotext reads it.
+    public string PdfText()
+    {
+        var info = new System.Diagnostics.ProcessStartInfo("pdftotext", "- -") { RedirectStandardInput = true, RedirectStandardOutput = true };
+        using var process = System.Diagnostics.Process.Start(info);
+        process.StandardInput.BaseStream.Write(Body);
+        process.StandardInput.Close();
+        var text = process.StandardOutput.ReadToEnd();
+        process.WaitForExit();
+        return text;
+    }
+
     public void Dispose() => http.Dispose();
 }

@@ -264,5 +264,176 @@ namespace WebSrvc
 
         [WebMethod]
         public DataSet slctusageRepDovr_net(int period, string ip, string host) { return History("net", Period, ip, host, period); }
+
+        [WebMethod]
+        public DataSet slctIpCount() { return Query("SELECT COUNT(*) AS Say FROM compSys"); }
+
+        private const string Pc = " FROM compSys c LEFT JOIN os o ON o.IP = c.IP";
+        private const string PcRows = "SELECT c.IP, c.MAC, c.Host, c.UserName, c.Manufacturer, c.Model, c.Class, o.Caption AS OS, "
+            + "date(c.Updated) AS Tarix, time(c.Updated) AS Saat" + Pc;
+
+        [WebMethod]
+        public DataSet slctLastRows() { return Query(PcRows + " ORDER BY c.Updated DESC"); }
+
+        // The distinct values of one inventory field, in a column named as the field.
+        private static DataSet Values(string field, string table) { return Query("SELECT DISTINCT " + field + " FROM " + table + " ORDER BY 1"); }
+
+        [WebMethod]
+        public DataSet slctForDrpcompSysModel() { return Values("Model", "compSys"); }
+
+        [WebMethod]
+        public DataSet slctForDrpcompSysManf() { return Values("Manufacturer", "compSys"); }
+
+        [WebMethod]
+        public DataSet slctForDrpOs() { return Values("OSArchitecture", "os"); }
+
+        [WebMethod]
+        public DataSet slctForDrpHddSize() { return Values("Size", "hdd"); }
+
+        [WebMethod]
+        public DataSet slctForDrpHddIde() { return Values("InterfaceType", "hdd"); }
+
+        [WebMethod]
+        public DataSet slctForDrpHddModel() { return Values("Model", "hdd"); }
+
+        [WebMethod]
+        public DataSet slctForDrpRamCaps() { return Values("Capasity", "ram"); }
+
+        [WebMethod]
+        public DataSet slctForDrpRamSpeed() { return Values("Speed", "ram"); }
+
+        [WebMethod]
+        public DataSet slctForDrpRamManf() { return Values("Manufacturer", "ram"); }
+
+        [WebMethod]
+        public DataSet slctForDrpRamDDr() { return Values("SMBIOSMemoryType", "ram"); }
+
+        [WebMethod]
+        public DataSet slctForDrpBiosVersion() { return Values("Version", "bios"); }
+
+        [WebMethod]
+        public DataSet slctForDrpBiosName() { return Values("Name", "bios"); }
+
+        [WebMethod]
+        public DataSet slctForDrpBiosManf() { return Values("Manufacturer", "bios"); }
+
+        [WebMethod]
+        public DataSet slctForDrpBiostip() { return Values("SMBIOSBIOSVersion", "bios"); }
+
+        [WebMethod]
+        public DataSet slctForDrpCpu() { return Values("Description", "cpu"); }
+
+        [WebMethod]
+        public DataSet slctForDrpNet() { return Values("Name", "net"); }
+
+        [WebMethod]
+        public DataSet slctForDrpSoft() { return Values("Name", "soft"); }
+
+        [WebMethod]
+        public DataSet slctForDrpIP() { return Values("IP", "compSys"); }
+
+        [WebMethod]
+        public DataSet slctForDrpMAC() { return Values("MAC AS Mac", "compSys"); }
+
+        // The PCs having one value, in the columns of the headers the search page sets for that category.
+        private const string BySystem = "SELECT c.IP, c.MAC, c.Host, c.Model, c.SystemType, c.Manufacturer, c.Class" + Pc + " WHERE ";
+        private const string ByHdd = "SELECT c.IP, c.MAC, c.Host, d.Model AS HddModel, d.SerialNumber, d.InterfaceType, d.Size, d.Partitions, d.DeviceID"
+            + Pc + " JOIN hdd d ON d.IP = c.IP WHERE ";
+        private const string ByRam = "SELECT c.IP, c.MAC, c.Host, r.Capasity, r.Manufacturer AS RamManufacturer, r.PartNumber, r.SerialNumber, r.SMBIOSMemoryType, r.Speed, r.FormFactor"
+            + Pc + " JOIN ram r ON r.IP = c.IP WHERE ";
+        private const string ByBios = "SELECT c.IP, c.MAC, o.Caption AS OS, c.Manufacturer, c.Model, b.Version, b.Manufacturer AS BiosManufacturer, b.Name, b.SMBIOSBIOSVersion, c.Class, c.Host"
+            + Pc + " JOIN bios b ON b.IP = c.IP WHERE ";
+
+        [WebMethod]
+        public DataSet slctForDrpcompSysModelbyParam(string param) { return Query(BySystem + "c.Model = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpcompSysManfbyParam(string param) { return Query(BySystem + "c.Manufacturer = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpOsbyParam(string param)
+        {
+            return Query("SELECT c.IP, c.MAC, o.Caption AS OS, c.Manufacturer, c.Model, c.Host" + Pc + " WHERE o.OSArchitecture = @p0", param);
+        }
+
+        [WebMethod]
+        public DataSet slctForDrpHddSizebyParam(string param) { return Query(ByHdd + "d.Size = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpHddIdebyParam(string param) { return Query(ByHdd + "d.InterfaceType = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpHddModelbyParam(string param) { return Query(ByHdd + "d.Model = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpRamCapsbyParam(string param) { return Query(ByRam + "r.Capasity = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpRamSpeedbyParam(string param) { return Query(ByRam + "r.Speed = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpRamManfbyParam(string param) { return Query(ByRam + "r.Manufacturer = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpRamDDrbyParam(string param) { return Query(ByRam + "r.SMBIOSMemoryType = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpBiosbyParam(string param) { return Query(ByBios + "b.Version = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpBiosNamebyParam(string param) { return Query(ByBios + "b.Name = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpBioManfsbyParam(string param) { return Query(ByBios + "b.Manufacturer = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpBiosTipbyParam(string param) { return Query(ByBios + "b.SMBIOSBIOSVersion = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpCpubyParam(string param)
+        {
+            return Query("SELECT c.IP, c.MAC, c.Host, o.Caption AS OS, p.Name, p.Manufacturer, p.ProcessorId, p.Description"
+                + Pc + " JOIN cpu p ON p.IP = c.IP WHERE p.Description = @p0", param);
+        }
+
+        [WebMethod]
+        public DataSet slctForDrpNetbyParam(string param)
+        {
+            return Query("SELECT c.IP, c.MAC, c.Host, n.Name, n.NetConnectionStatus, n.AdapterType, n.Speed, n.MACAddress"
+                + Pc + " JOIN net n ON n.IP = c.IP WHERE n.Name = @p0", param);
+        }
+
+        [WebMethod]
+        public DataSet slctForDrpSoftbyParam(string param)
+        {
+            return Query("SELECT c.IP, c.Manufacturer, c.Model, s.Name, o.Caption AS OS, c.Host, c.UserName"
+                + Pc + " JOIN soft s ON s.IP = c.IP WHERE s.Name = @p0", param);
+        }
+
+        [WebMethod]
+        public DataSet slctForDrpIPbyParam(string param) { return Query(PcRows + " WHERE c.IP = @p0", param); }
+
+        [WebMethod]
+        public DataSet slctForDrpMACbyParam(string param) { return Query(PcRows + " WHERE c.MAC = @p0", param); }
+
+        // The PCs whose IP, MAC, host, user, model, manufacturer or operating system holds the text.
+        [WebMethod]
+        public DataSet slct(string param)
+        {
+            return Query("SELECT c.IP, c.MAC, c.Host, c.UserName, c.Model, c.Manufacturer, o.Caption AS OS, b.Version AS BiosVersion, "
+                + "n.Name AS Network, p.Name AS CPU, r.Capasity, r.SMBIOSMemoryType, d.Model AS HddModel, d.InterfaceType, d.Size" + Pc
+                + " LEFT JOIN bios b ON b.IP = c.IP LEFT JOIN net n ON n.IP = c.IP LEFT JOIN cpu p ON p.IP = c.IP"
+                + " LEFT JOIN ram r ON r.IP = c.IP LEFT JOIN hdd d ON d.IP = c.IP"
+                + " WHERE c.IP || ' ' || c.MAC || ' ' || c.Host || ' ' || c.UserName || ' ' || c.Model || ' ' || c.Manufacturer || ' ' || ifnull(o.Caption, '')"
+                + " LIKE '%' || @p0 || '%' ORDER BY c.IP", param);
+        }
+
+        // The installed programs whose name holds the text.
+        [WebMethod]
+        public DataSet slctSoft(string param)
+        {
+            return Query("SELECT s.IP, c.Host, s.InstallDate, s.Name, s.Vendor, s.Version, s.InstallSource FROM soft s"
+                + " JOIN compSys c ON c.IP = s.IP WHERE s.Name LIKE '%' || @p0 || '%' ORDER BY s.Name, s.IP", param);
+        }
     }
 }
