@@ -435,5 +435,56 @@ namespace WebSrvc
             return Query("SELECT s.IP, c.Host, s.InstallDate, s.Name, s.Vendor, s.Version, s.InstallSource FROM soft s"
                 + " JOIN compSys c ON c.IP = s.IP WHERE s.Name LIKE '%' || @p0 || '%' ORDER BY s.Name, s.IP", param);
         }
+
+        // Each value of one inventory field with the number of PCs that have it, most frequent first.
+        private static DataSet Counts(string field, string table)
+        {
+            return Query("SELECT " + field + ", COUNT(DISTINCT IP) AS Say FROM " + table + " GROUP BY 1 ORDER BY 2 DESC, 1");
+        }
+
+        [WebMethod]
+        public DataSet slctCompModel() { return Counts("Model", "compSys"); }
+
+        [WebMethod]
+        public DataSet slctCompManf() { return Counts("Manufacturer", "compSys"); }
+
+        [WebMethod]
+        public DataSet slctOS() { return Counts("OSArchitecture", "os"); }
+
+        [WebMethod]
+        public DataSet slctOSAd() { return Counts("Caption", "os"); }
+
+        [WebMethod]
+        public DataSet slcthddInType() { return Counts("InterfaceType", "hdd"); }
+
+        [WebMethod]
+        public DataSet slcthddSize() { return Counts("Size", "hdd"); }
+
+        [WebMethod]
+        public DataSet slcthddModel() { return Counts("Model", "hdd"); }
+
+        [WebMethod]
+        public DataSet slctBV() { return Counts("Version", "bios"); }
+
+        [WebMethod]
+        public DataSet slctNet() { return Counts("Name", "net"); }
+
+        [WebMethod]
+        public DataSet slctCpuName() { return Counts("Name", "cpu"); }
+
+        [WebMethod]
+        public DataSet slctCpuManf() { return Counts("Manufacturer", "cpu"); }
+
+        [WebMethod]
+        public DataSet slctRamCapasity() { return Counts("Capasity", "ram"); }
+
+        [WebMethod]
+        public DataSet slctRamSpeed() { return Counts("Speed", "ram"); }
+
+        [WebMethod]
+        public DataSet slctRamManf() { return Counts("Manufacturer", "ram"); }
+
+        [WebMethod]
+        public DataSet slctRamSMBIO() { return Counts("SMBIOSMemoryType", "ram"); }
     }
 }
