@@ -486,5 +486,29 @@ namespace WebSrvc
 
         [WebMethod]
         public DataSet slctRamSMBIO() { return Counts("SMBIOSMemoryType", "ram"); }
+
+        [WebMethod]
+        public DataSet slctInsident()
+        {
+            return Query("SELECT ID, HappenStruktur, DiscoverStruktur, Info, Time, Reason, Tesir, Tedbir, Tarix FROM Insident ORDER BY ID");
+        }
+
+        [WebMethod]
+        public void InsertInsident(string happenStruktur, string discoverStruktur, string info, string time, string reason, string tesir, string tedbir)
+        {
+            Execute("INSERT INTO Insident (HappenStruktur, DiscoverStruktur, Info, Time, Reason, Tesir, Tedbir, Tarix) "
+                + "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, datetime('now', 'localtime'))", happenStruktur, discoverStruktur, info, time, reason, tesir, tedbir);
+        }
+
+        // The page passes the cause before the duration.
+        [WebMethod]
+        public void UpdInsident(string happenStruktur, string discoverStruktur, string info, string reason, string time, string tesir, string tedbir, int id)
+        {
+            Execute("UPDATE Insident SET HappenStruktur = @p0, DiscoverStruktur = @p1, Info = @p2, Reason = @p3, Time = @p4, Tesir = @p5, "
+                + "Tedbir = @p6 WHERE ID = @p7", happenStruktur, discoverStruktur, info, reason, time, tesir, tedbir, id);
+        }
+
+        [WebMethod]
+        public void DltInsident(int id) { Execute("DELETE FROM Insident WHERE ID = @p0", id); }
     }
 }

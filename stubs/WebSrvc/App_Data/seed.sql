@@ -90,3 +90,7 @@ INSERT INTO soft VALUES
     ('192.168.10.13', '2025-01-20', '7-Zip 23.01 (x64)', 'Igor Pavlov', '23.01', 'C:\Temp\'),
     ('192.168.10.14', '2023-06-11', 'Microsoft SQL Server 2019', 'Microsoft Corporation', '15.0.2000.5', 'E:\Setup\'),
     ('192.168.10.15', '2022-09-30', '1C:Enterprise 8.3', '1C-Soft', '8.3.22.1709', 'C:\Install\');
+
+-- The incident register.
+CREATE TABLE Insident (ID INTEGER PRIMARY KEY AUTOINCREMENT, HappenStruktur TEXT, DiscoverStruktur TEXT, Info TEXT,
+    Time TEXT, Reason TEXT, Tesir TEXT, Tedbir TEXT, Tarix TEXT);
