@@ -39,6 +39,7 @@ http {
         listen 127.0.0.1:8080;
         root $root/src;
         rewrite ^/$ /Logiin.aspx;
+        rewrite ^/riskShow.aspx$ /riskshow.aspx;  # the code names this page in both cases
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";

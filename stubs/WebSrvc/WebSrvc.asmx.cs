@@ -510,5 +510,51 @@ namespace WebSrvc
 
         [WebMethod]
         public void DltInsident(int id) { Execute("DELETE FROM Insident WHERE ID = @p0", id); }
+
+        [WebMethod]
+        public DataSet slctRisk()
+        {
+            return Query("SELECT ID, Statement, Zone, Likelihood, Impact, Severity, FinancialImpact, NonFinancialImpact, Mitigation, "
+                + "LikelihoodAfter, LevelAfter FROM Risk ORDER BY rowid");
+        }
+
+        [WebMethod]
+        public void InsertRisk(string id, string statement, string zone, int likelihood, int impact, int severity,
+            string financialImpact, string nonFinancialImpact, string mitigation, int likelihoodAfter, int levelAfter)
+        {
+            Execute("INSERT INTO Risk VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10)", id, statement, zone,
+                likelihood, impact, severity, financialImpact, nonFinancialImpact, mitigation, likelihoodAfter, levelAfter);
+        }
+
+        [WebMethod]
+        public void UpdRisk(string id, string statement, string zone, int likelihood, int impact, int severity,
+            string financialImpact, string nonFinancialImpact, string mitigation, int likelihoodAfter, int levelAfter, string oldId)
+        {
+            Execute("UPDATE Risk SET ID = @p0, Statement = @p1, Zone = @p2, Likelihood = @p3, Impact = @p4, Severity = @p5, "
+                + "FinancialImpact = @p6, NonFinancialImpact = @p7, Mitigation = @p8, LikelihoodAfter = @p9, LevelAfter = @p10 WHERE ID = @p11",
+                id, statement, zone, likelihood, impact, severity, financialImpact, nonFinancialImpact, mitigation, likelihoodAfter, levelAfter, oldId);
+        }
+
+        [WebMethod]
+        public void DltRisk(string id) { Execute("DELETE FROM Risk WHERE ID = @p0", id); }
+
+        [WebMethod]
+        public DataSet slctActRisk() { return Query("SELECT ID, Measure, Capability, RelatedRisk, Severity, Priority FROM ActRisk ORDER BY rowid"); }
+
+        [WebMethod]
+        public void InsertActRisk(string id, string measure, string capability, string relatedRisk, int severity, int priority)
+        {
+            Execute("INSERT INTO ActRisk VALUES (@p0, @p1, @p2, @p3, @p4, @p5)", id, measure, capability, relatedRisk, severity, priority);
+        }
+
+        [WebMethod]
+        public void UpdActRisk(string id, string measure, string capability, string relatedRisk, int severity, int priority, string oldId)
+        {
+            Execute("UPDATE ActRisk SET ID = @p0, Measure = @p1, Capability = @p2, RelatedRisk = @p3, Severity = @p4, Priority = @p5 WHERE ID = @p6",
+                id, measure, capability, relatedRisk, severity, priority, oldId);
+        }
+
+        [WebMethod]
+        public void DltActRisk(string id) { Execute("DELETE FROM ActRisk WHERE ID = @p0", id); }
     }
 }

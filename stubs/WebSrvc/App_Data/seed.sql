@@ -94,3 +94,8 @@ INSERT INTO soft VALUES
 -- The incident register.
 CREATE TABLE Insident (ID INTEGER PRIMARY KEY AUTOINCREMENT, HappenStruktur TEXT, DiscoverStruktur TEXT, Info TEXT,
     Time TEXT, Reason TEXT, Tesir TEXT, Tedbir TEXT, Tarix TEXT);
+
+-- The risk register and the action plan.
+CREATE TABLE Risk (ID TEXT, Statement TEXT, Zone TEXT, Likelihood INTEGER, Impact INTEGER, Severity INTEGER,
+    FinancialImpact TEXT, NonFinancialImpact TEXT, Mitigation TEXT, LikelihoodAfter INTEGER, LevelAfter INTEGER);
+CREATE TABLE ActRisk (ID TEXT, Measure TEXT, Capability TEXT, RelatedRisk TEXT, Severity INTEGER, Priority INTEGER);
