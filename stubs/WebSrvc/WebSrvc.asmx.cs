@@ -556,5 +556,18 @@ namespace WebSrvc
 
         [WebMethod]
         public void DltActRisk(string id) { Execute("DELETE FROM ActRisk WHERE ID = @p0", id); }
+
+        [WebMethod]
+        public DataSet SlctDoc() { return Query("SELECT FileName, DocName, PreparedBy, AgreedBy, PageCount, Status, Note, Tarix FROM Doc ORDER BY rowid"); }
+
+        [WebMethod]
+        public void InsertDoc(string fileName, string docName, string preparedBy, string agreedBy, string pageCount, string status, string note)
+        {
+            Execute("INSERT INTO Doc VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, datetime('now', 'localtime'))",
+                fileName, docName, preparedBy, agreedBy, pageCount, status, note);
+        }
+
+        [WebMethod]
+        public void DltDoc(string fileName) { Execute("DELETE FROM Doc WHERE FileName = @p0", fileName); }
     }
 }

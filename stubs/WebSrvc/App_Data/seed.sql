@@ -99,3 +99,6 @@ CREATE TABLE Insident (ID INTEGER PRIMARY KEY AUTOINCREMENT, HappenStruktur TEXT
 CREATE TABLE Risk (ID TEXT, Statement TEXT, Zone TEXT, Likelihood INTEGER, Impact INTEGER, Severity INTEGER,
     FinancialImpact TEXT, NonFinancialImpact TEXT, Mitigation TEXT, LikelihoodAfter INTEGER, LevelAfter INTEGER);
 CREATE TABLE ActRisk (ID TEXT, Measure TEXT, Capability TEXT, RelatedRisk TEXT, Severity INTEGER, Priority INTEGER);
+
+-- The document register; the files themselves are in the site's "PDF file" folder.
+CREATE TABLE Doc (FileName TEXT, DocName TEXT, PreparedBy TEXT, AgreedBy TEXT, PageCount TEXT, Status TEXT, Note TEXT, Tarix TEXT);
