@@ -28,7 +28,10 @@ public sealed class SiteFixture : IDisposable
                 }
                 catch (AggregateException) { }
                 if (DateTime.Now > until || start.HasExited)
+                {
+                    Dispose();
                     throw new InvalidOperationException("the site did not start: " + url);
+                }
                 Thread.Sleep(500);
             }
         }
