@@ -31,4 +31,12 @@ public class LoginTests
         await browser.Post("btnLogin", new() { ["txtLog"] = "admin", ["txtPass"] = "", ["txtCap"] = browser.Text("txt") });
         Assert.Equal("Parol yalnışdır", browser.Text("lblerror"));
     }
+
+    [Fact]
+    public async Task APageOpenedWithoutARefererSendsTheBrowserToSignIn()
+    {
+        using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
+        var response = await http.GetAsync(Browser.Site + "invsearch.aspx");
+        Assert.Equal("/Logiin.aspx", response.Headers.Location.ToString());
+    }
 }

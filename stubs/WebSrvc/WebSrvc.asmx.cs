@@ -5,9 +5,9 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.IO;
-using System.Web.Hosting;
 using System.Security.Cryptography;
 using System.Text;
+using System.Web.Hosting;
 using System.Web.Services;
 using Mono.Data.Sqlite;
 
