@@ -24,7 +24,7 @@
         <h2><asp:Label ID="lblName" runat="server" /></h2>
         <table>
             <tr><td>Göndərən e-poçt</td><td><asp:TextBox ID="txtFrom" runat="server" /></td></tr>
-            <tr><td>Parol</td><td><asp:TextBox ID="txtFromMailPass" runat="server" /></td></tr>
+            <tr><td>Parol</td><td><asp:TextBox ID="txtFromMailPass" runat="server" TextMode="Password" /></td></tr>
             <tr><td>Port</td><td><asp:TextBox ID="txtPort" runat="server" /></td></tr>
             <tr><td>SMTP server</td><td><asp:TextBox ID="txtHostmail" runat="server" /></td></tr>
             <tr><td>Alıcı 1</td><td><asp:TextBox ID="txtTo" runat="server" /></td></tr>

@@ -24,8 +24,9 @@
                 <asp:LinkButton ID="btnEmailNotification" runat="server" Text="Bildiriş" OnClick="btnEmailNotification_Click" />
             </ContentTemplate>
         </asp:UpdatePanel>
-        <%-- Postbacks from this panel are full ones: an upload or an opened file needs the whole request. --%>
-        <asp:UpdatePanel ID="UpdatePanel2" runat="server" UpdateMode="Conditional" ChildrenAsTriggers="false">
+        <%-- The upload and the opened file need full postbacks: btnAdd is a postback trigger, the grid is outside. --%>
+        <asp:UpdatePanel ID="UpdatePanel2" runat="server">
+            <Triggers><asp:PostBackTrigger ControlID="btnAdd" /></Triggers>
             <ContentTemplate>
                 <h2><asp:Label ID="lblName" runat="server" /></h2>
                 <div id="DocReg" runat="server">
@@ -39,15 +40,15 @@
                     </table>
                     <asp:Button ID="btnAdd" runat="server" Text="Yüklə" OnClick="btnAdd_Click" />
                     <asp:Label ID="lblMessg" runat="server" />
-                    <asp:GridView ID="grdReslt" runat="server" ShowHeaderWhenEmpty="true" OnRowDataBound="grdReslt_RowDataBound" OnRowDeleting="grdReslt_RowDeleting">
-                        <Columns>
-                            <asp:TemplateField><ItemTemplate><asp:LinkButton ID="LinkButton1" runat="server" Text="Aç" OnClick="LinkButton1_Click" /></ItemTemplate></asp:TemplateField>
-                            <asp:TemplateField><ItemTemplate><asp:LinkButton ID="btnDelete" runat="server" Text="Sil" CommandName="Delete" /></ItemTemplate></asp:TemplateField>
-                        </Columns>
-                    </asp:GridView>
                 </div>
             </ContentTemplate>
         </asp:UpdatePanel>
+        <asp:GridView ID="grdReslt" runat="server" ShowHeaderWhenEmpty="true" OnRowDataBound="grdReslt_RowDataBound" OnRowDeleting="grdReslt_RowDeleting">
+            <Columns>
+                <asp:TemplateField><ItemTemplate><asp:LinkButton ID="LinkButton1" runat="server" Text="Aç" OnClick="LinkButton1_Click" /></ItemTemplate></asp:TemplateField>
+                <asp:TemplateField><ItemTemplate><asp:LinkButton ID="btnDelete" runat="server" Text="Sil" CommandName="Delete" /></ItemTemplate></asp:TemplateField>
+            </Columns>
+        </asp:GridView>
     </form>
 </body>
 </html>

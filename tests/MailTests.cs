@@ -13,7 +13,7 @@ public class MailTests(SiteFixture site)
         using var browser = new Browser();
         await browser.SignIn();
         await browser.Get("NotificationEmail.aspx");
-        await browser.Post("btnSave", new() { ["txtFrom"] = "xeberdarliq@example.az", ["txtTo3"] = "yeni@example.az" });
+        await browser.Post("btnSave", new() { ["txtFrom"] = "xeberdarliq@example.az", ["txtFromMailPass"] = "Parol123", ["txtTo3"] = "yeni@example.az" });
         await browser.Get("NotificationEmail.aspx");
         Assert.Equal(("xeberdarliq@example.az", "yeni@example.az", "localhost", "2525"),
             (browser.Text("txtFrom"), browser.Text("txtTo3"), browser.Text("txtHostmail"), browser.Text("txtPort")));
