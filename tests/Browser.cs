@@ -27,7 +27,7 @@ public sealed class Browser : IDisposable
     // Posts the page's form back with its current field values, the changes given (null takes a field out, as an
     // unticked box), and the control that posts:
     // a button's name, an image button's name (sent as name.x and name.y), or an __EVENTTARGET for the others.
-    public Task Post(string control, Dictionary<string, string> set = null, string argument = "", (string Name, string File, byte[] Data)? upload = null)
+    public Task Post(string control, Dictionary<string, string> set = null, (string Name, string File, byte[] Data)? upload = null)
     {
         var fields = Fields();
         foreach (var pair in set ?? new())
@@ -36,7 +36,7 @@ public sealed class Browser : IDisposable
         var type = input?.GetAttributeValue("type", "") ?? "";
         if (type == "image") { fields[control + ".x"] = "5"; fields[control + ".y"] = "5"; }
         else if (type == "submit" || type == "button") fields[control] = input.GetAttributeValue("value", "");
-        else { fields["__EVENTTARGET"] = control; fields["__EVENTARGUMENT"] = argument; }
+        else { fields["__EVENTTARGET"] = control; fields["__EVENTARGUMENT"] = ""; }
         var action = WebUtility.HtmlDecode(Doc.DocumentNode.SelectSingleNode("//form").GetAttributeValue("action", ""));
         var request = new HttpRequestMessage(HttpMethod.Post, new Uri(Url, action));
         if (upload == null)
