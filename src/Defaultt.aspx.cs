@@ -228,7 +228,7 @@ namespace TalraVex
                 divMessg.Visible = false;
             }
 
-            if (urlString == "")
+            if (urlString == "" || Session["User"] == null)
             {
                 Response.Redirect("~/Logiin.aspx");
             }

@@ -78,7 +78,6 @@ namespace TalraVex
             obj.Password = txtPass.Text;
             if (obj.getUser() == true)
             {
-                Session["User"] = obj.UserName;
                 if (txtCap.Text != txt.Text)
                 {
                     lblerror.Text = "Verifikasiya kodu yalnışdır";
@@ -89,6 +88,7 @@ namespace TalraVex
                 }
                 else
                 {
+                    Session["User"] = obj.UserName;
                     Response.Redirect("Defaultt.aspx");
                 }
             }

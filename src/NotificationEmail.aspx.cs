@@ -27,7 +27,7 @@ namespace TalraVex
                 previousPage = Request.UrlReferrer.Segments[Request.UrlReferrer.Segments.Length - 1];
             }
 
-            if (previousPage == "")
+            if (previousPage == "" || Session["User"] == null)
                 Response.Redirect("~/Logiin.aspx");
 
             
@@ -123,7 +123,7 @@ namespace TalraVex
 
         protected void btnSave_Click(object sender, EventArgs e)
         {
-            if(txtFrom.Text != "" && txtFromMailPass.Text != "" && txtHostmail.Text != "" && txtPort.Text != "" && txtTo.Text != "" )
+            if(txtFrom.Text != "" && txtFromMailPass.Text != "" && txtHostmail.Text != "" && txtPort.Text != "" && txtTo.Text != "" && int.TryParse(txtPort.Text.Trim(), out _))
             {
                 client.inserNotificationMail(Encrypt(txtFrom.Text.Trim()), Int32.Parse(txtPort.Text.Trim()), Encrypt(txtHostmail.Text.Trim()), Encrypt(txtFromMailPass.Text.Trim()));
                 client.inserNotificationToMail(Encrypt(txtTo.Text.Trim()), Encrypt(txtTo1.Text.Trim()), Encrypt(txtTo2.Text.Trim()), Encrypt(txtTo3.Text.Trim()), Encrypt(txtTo4.Text.Trim()));

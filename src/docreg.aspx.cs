@@ -60,7 +60,7 @@ namespace TalraVex
             {
                 referer = Request.UrlReferrer.Segments[Request.UrlReferrer.Segments.Length - 1];
             }
-            if (referer == "")
+            if (referer == "" || Session["User"] == null)
                 Response.Redirect("~/Logiin.aspx");
             if (!IsPostBack)
             {
@@ -219,6 +219,8 @@ namespace TalraVex
         {
             senedreg();
             loadData();
+            drpSehSay.Items.Clear();
+            drpSts.Items.Clear();
             drpSehSay.Items.Insert(0, new ListItem("Səhifə sayı seçin", "0"));
             drpSehSay.Items.Insert(1, new ListItem("1", "1"));
             drpSehSay.Items.Insert(2, new ListItem("2", "2"));
@@ -248,6 +250,10 @@ namespace TalraVex
                     if (!string.Equals(System.IO.Path.GetExtension(fileName), ".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         lblMessg.Text = "Yalnız PDF fayl yükləyin!";
+                    }
+                    else if (File.Exists(MapPath(System.IO.Path.Combine("PDF file/", fileName))))
+                    {
+                        lblMessg.Text = "Bu adda fayl artıq yüklənib!";
                     }
                     else if (drpSehSay.SelectedValue.ToString() != "0" && drpSts.SelectedItem.Text != "Status seçin")
                     {

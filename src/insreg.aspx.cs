@@ -10,7 +10,7 @@ namespace TalraVex
     public partial class insreg : System.Web.UI.Page
     {
         private TalraVex.az.cyvito.inv.WebSrvc client = new az.cyvito.inv.WebSrvc();
-        public static string val;
+        public string val { get { return (string)ViewState["val"]; } set { ViewState["val"] = value; } }
         protected void Page_Load(object sender, EventArgs e)
         {
             string previousPage = "";
@@ -21,7 +21,7 @@ namespace TalraVex
                 previousPage = Request.UrlReferrer.Segments[Request.UrlReferrer.Segments.Length - 1];
             }
 
-            if (previousPage == "")
+            if (previousPage == "" || Session["User"] == null)
                 Response.Redirect("~/Logiin.aspx");
 
             if (!IsPostBack)

@@ -36,7 +36,7 @@ namespace TalraVex
             {
                 referer = Request.UrlReferrer.Segments[Request.UrlReferrer.Segments.Length - 1];
             }
-            if (referer == "")
+            if (referer == "" || Session["User"] == null)
                 Response.Redirect("~/Logiin.aspx");
             if (!IsPostBack)
             {

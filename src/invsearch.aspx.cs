@@ -29,7 +29,7 @@ namespace TalraVex
                 string[] segment = Request.UrlReferrer.Segments;
                 oldurl = segment[segment.Length - 1];
             }
-            if (oldurl == "") { Response.Redirect("~/Logiin.aspx"); }
+            if (oldurl == "" || Session["User"] == null) { Response.Redirect("~/Logiin.aspx"); }
             if (!IsPostBack)
             {
                 checkInv();

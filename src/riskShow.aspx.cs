@@ -13,7 +13,7 @@ namespace TalraVex
 {
     public partial class riskshow : System.Web.UI.Page
     {
-       public static string val;
+       public string val { get { return (string)ViewState["val"]; } set { ViewState["val"] = value; } }
         WebSrvc client = new WebSrvc();
 
         protected void Page_Load(object sender, EventArgs e)
@@ -24,7 +24,7 @@ namespace TalraVex
             {
                 previousPage = Request.UrlReferrer.Segments[Request.UrlReferrer.Segments.Length - 1];
             }
-            if (previousPage == "")
+            if (previousPage == "" || Session["User"] == null)
             {
                 Response.Redirect("~/Logiin.aspx");
             }
@@ -73,7 +73,7 @@ namespace TalraVex
                 
 
 
-                if (Math.Round(decimal.Parse(a))>60)
+                if (Math.Round(decimal.Parse(a))>=60)
                 {
                     grdgRisk.Rows[i].Cells[4].BackColor = System.Drawing.Color.FromArgb(255, 51, 51);
 
@@ -86,7 +86,7 @@ namespace TalraVex
                     }
                     else if(Math.Round(decimal.Parse(a))<30)
                     {
-                        if (Math.Round(decimal.Parse(a))>15)
+                        if (Math.Round(decimal.Parse(a))>=15)
                         {
                             grdgRisk.Rows[i].Cells[4].BackColor = System.Drawing.Color.FromArgb(0, 153, 0);
                         }
@@ -97,7 +97,7 @@ namespace TalraVex
                     }
                 }
 
-                if (Math.Round(decimal.Parse(b)) > 60)
+                if (Math.Round(decimal.Parse(b)) >= 60)
                 {
                     grdgRisk.Rows[i].Cells[5].BackColor = System.Drawing.Color.FromArgb(255, 51, 51);
 
@@ -110,7 +110,7 @@ namespace TalraVex
                     }
                     else if (Math.Round(decimal.Parse(b)) < 30)
                     {
-                        if (Math.Round(decimal.Parse(b)) > 15)
+                        if (Math.Round(decimal.Parse(b)) >= 15)
                         {
                             grdgRisk.Rows[i].Cells[5].BackColor = System.Drawing.Color.FromArgb(0, 153, 0);
                         }
@@ -121,7 +121,7 @@ namespace TalraVex
                     }
                 }
 
-                if (Math.Round(decimal.Parse(c)) > 60)
+                if (Math.Round(decimal.Parse(c)) >= 60)
                 {
                     grdgRisk.Rows[i].Cells[6].BackColor = System.Drawing.Color.FromArgb(255, 51, 51);
 
@@ -134,7 +134,7 @@ namespace TalraVex
                     }
                     else if (Math.Round(decimal.Parse(c)) < 30)
                     {
-                        if (Math.Round(decimal.Parse(c)) > 15)
+                        if (Math.Round(decimal.Parse(c)) >= 15)
                         {
                             grdgRisk.Rows[i].Cells[6].BackColor = System.Drawing.Color.FromArgb(0, 153, 0);
                         }
@@ -145,7 +145,7 @@ namespace TalraVex
                     }
                 }
 
-                if (Math.Round(decimal.Parse(d)) > 60)
+                if (Math.Round(decimal.Parse(d)) >= 60)
                 {
                     grdgRisk.Rows[i].Cells[10].BackColor = System.Drawing.Color.FromArgb(255, 51, 51);
 
@@ -158,7 +158,7 @@ namespace TalraVex
                     }
                     else if (Math.Round(decimal.Parse(d)) < 30)
                     {
-                        if (Math.Round(decimal.Parse(d)) > 15)
+                        if (Math.Round(decimal.Parse(d)) >= 15)
                         {
                             grdgRisk.Rows[i].Cells[10].BackColor = System.Drawing.Color.FromArgb(0, 153, 0);
                         }
@@ -169,7 +169,7 @@ namespace TalraVex
                     }
                 }
 
-                if (Math.Round(decimal.Parse(e)) > 60)
+                if (Math.Round(decimal.Parse(e)) >= 60)
                 {
                     grdgRisk.Rows[i].Cells[11].BackColor = System.Drawing.Color.FromArgb(255, 51, 51);
 
@@ -182,7 +182,7 @@ namespace TalraVex
                     }
                     else if (Math.Round(decimal.Parse(e)) < 30)
                     {
-                        if (Math.Round(decimal.Parse(e)) > 15)
+                        if (Math.Round(decimal.Parse(e)) >= 15)
                         {
                             grdgRisk.Rows[i].Cells[11].BackColor = System.Drawing.Color.FromArgb(0, 153, 0);
                         }
@@ -295,7 +295,7 @@ namespace TalraVex
 
         protected void btnAdd_Click(object sender, EventArgs e)
         {
-            if (TextBox1.Text != "" && TextBox2.Text != "" && TextBox3.Text != "" && TextBox4.Text != "" && TextBox5.Text != "" && TextBox6.Text != "" && TextBox7.Text != ""  && TextBox8.Text != "" && TextBox9.Text != "")
+            if (TextBox1.Text != "" && TextBox2.Text != "" && TextBox3.Text != "" && TextBox4.Text != "" && TextBox5.Text != "" && TextBox6.Text != "" && TextBox7.Text != ""  && TextBox8.Text != "" && TextBox9.Text != "" && int.TryParse(TextBox4.Text.Trim(), out _) && int.TryParse(TextBox5.Text.Trim(), out _) && int.TryParse(TextBox9.Text.Trim(), out _))
             {
                 int a = int.Parse(TextBox4.Text.Trim()) * int.Parse(TextBox5.Text.Trim());
                 int b = int.Parse(TextBox5.Text.Trim()) * int.Parse(TextBox9.Text.Trim());
@@ -317,7 +317,7 @@ namespace TalraVex
 
         protected void btnUpdate_Click(object sender, EventArgs e)
         {
-            if (TextBox10.Text != "" && TextBox11.Text != "" && TextBox12.Text != "" && TextBox13.Text != "" && TextBox14.Text != "" && TextBox15.Text != "" && TextBox16.Text != "" && TextBox17.Text != "" && TextBox18.Text != "")
+            if (TextBox10.Text != "" && TextBox11.Text != "" && TextBox12.Text != "" && TextBox13.Text != "" && TextBox14.Text != "" && TextBox15.Text != "" && TextBox16.Text != "" && TextBox17.Text != "" && TextBox18.Text != "" && int.TryParse(TextBox13.Text.Trim(), out _) && int.TryParse(TextBox14.Text.Trim(), out _) && int.TryParse(TextBox18.Text.Trim(), out _))
             {
 
                 int a = int.Parse(TextBox13.Text.Trim()) * int.Parse(TextBox14.Text.Trim());
@@ -357,7 +357,6 @@ namespace TalraVex
             htmlparser.Parse(stringReader);
 
             document.Close();
-            Response.Write(document);
             Response.End();
             grdgRisk.DataBind();
         }

@@ -16,7 +16,7 @@ namespace TalraVex
     public partial class riskadd : System.Web.UI.Page
     {
         private TalraVex.az.cyvito.inv.WebSrvc client = new az.cyvito.inv.WebSrvc();
-        public static string val;
+        public string val { get { return (string)ViewState["val"]; } set { ViewState["val"] = value; } }
         protected void Page_Load(object sender, EventArgs e)
         {
             string previousPage = "";
@@ -27,7 +27,7 @@ namespace TalraVex
                 previousPage = Request.UrlReferrer.Segments[Request.UrlReferrer.Segments.Length - 1];
             }
 
-            if (previousPage == "")
+            if (previousPage == "" || Session["User"] == null)
                 Response.Redirect("~/Logiin.aspx");
 
             if (!IsPostBack)
@@ -158,7 +158,7 @@ namespace TalraVex
         protected void btnUpdate_Click(object sender, EventArgs e)
         {
 
-            if(TextBox10.Text!="" && TextBox11.Text != "" && TextBox12.Text != "" && TextBox13.Text != "" && TextBox14.Text != "" && TextBox15.Text != "")
+            if(TextBox10.Text!="" && TextBox11.Text != "" && TextBox12.Text != "" && TextBox13.Text != "" && TextBox14.Text != "" && TextBox15.Text != "" && int.TryParse(TextBox14.Text.Trim(), out _) && int.TryParse(TextBox15.Text.Trim(), out _))
             {
                 client.UpdActRisk(TextBox10.Text.Trim(), TextBox11.Text.Trim(), TextBox12.Text.Trim(), TextBox13.Text.Trim(), Int32.Parse(TextBox14.Text.Trim()), Int32.Parse(TextBox15.Text.Trim()), val);
                 lblMesg.Text = "Sətir yeniləndi";
@@ -175,7 +175,7 @@ namespace TalraVex
         protected void btnAdd_Click(object sender, EventArgs e)
         {
             
-            if (TextBox1.Text != "" && TextBox2.Text != "" && TextBox3.Text != "" && TextBox4.Text != "" && TextBox5.Text != "" && TextBox6.Text != "")
+            if (TextBox1.Text != "" && TextBox2.Text != "" && TextBox3.Text != "" && TextBox4.Text != "" && TextBox5.Text != "" && TextBox6.Text != "" && int.TryParse(TextBox5.Text.Trim(), out _) && int.TryParse(TextBox6.Text.Trim(), out _))
             {
                 client.InsertActRisk(TextBox1.Text.Trim(), TextBox2.Text.Trim(), TextBox3.Text.Trim(), TextBox4.Text.Trim(), Int32.Parse(TextBox5.Text.Trim()), Int32.Parse(TextBox6.Text.Trim()));
                 lblMesg.Text = "Yeni sətir əlavə olundu";
@@ -209,7 +209,6 @@ namespace TalraVex
             doc.Open();
             htmlparser.Parse(reader);
             doc.Close();
-            Response.Write(doc);
             Response.End();
             grdgRisk.DataBind();
         }

@@ -30,6 +30,11 @@ public class DocumentTests
         Assert.Equal(new[] { name, "Təhlükəsizlik siyasəti", "Elvin", "Rəhbər", "3", "Aktiv", "Yeni" }, browser.Rows("grdReslt")[row][2..9]);
         var file = Path.Combine(SiteFixture.Root, "src", "PDF file", name);
         Assert.Equal(pdf, File.ReadAllBytes(file));
+        await browser.Post("btnAdd", Details, upload: ("FileUpload1", name, "%PDF-1.4 başqa"u8.ToArray()));
+        Assert.Equal("Bu adda fayl artıq yüklənib!", browser.Text("lblMessg"));
+        Assert.Equal(pdf, File.ReadAllBytes(file));
+        await browser.Get("docreg.aspx");
+        Assert.Single(browser.Rows("grdReslt"), r => r[2] == name);
 
         await browser.Post($"grdReslt$ctl{row + 2:00}$LinkButton1");
         Assert.Equal("application/pdf", browser.Response.Content.Headers.ContentType.MediaType);

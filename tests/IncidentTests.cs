@@ -37,6 +37,31 @@ public class IncidentTests
     }
 
     [Fact]
+    public async Task TwoUsersEditingDifferentIncidentsEachUpdateTheirOwn()
+    {
+        using var first = new Browser();
+        using var second = new Browser();
+        await first.SignIn();
+        await second.SignIn();
+        foreach (var info in new[] { "Printer xətası", "Şəbəkə kəsildi" })
+        {
+            await first.Get("insreg.aspx");
+            await first.Post("imgBtnAdd");
+            await first.Post("btnAdd", new() { ["TextBox2"] = "Kadrlar", ["TextBox3"] = "İT", ["TextBox4"] = info, ["TextBox7"] = "1 saat" });
+        }
+        await first.Get("insreg.aspx");
+        await second.Get("insreg.aspx");
+        var rows = first.Rows("grdgIns");
+        var (printer, network) = (rows.FindIndex(r => r[4] == "Printer xətası"), rows.FindIndex(r => r[4] == "Şəbəkə kəsildi"));
+        await first.Post($"grdgIns$ctl{printer + 2:00}$imgBtnUp");
+        await second.Post($"grdgIns$ctl{network + 2:00}$imgBtnUp");
+        await first.Post("btnUpdate", new() { ["txtTime"] = "5 saat" });
+        await first.Get("insreg.aspx");
+        Assert.Equal(("Printer xətası", "5 saat"), (first.Rows("grdgIns")[printer][4], first.Rows("grdgIns")[printer][5]));
+        Assert.Equal(("Şəbəkə kəsildi", "1 saat"), (first.Rows("grdgIns")[network][4], first.Rows("grdgIns")[network][5]));
+    }
+
+    [Fact]
     public async Task TheAddIncidentPageOpensFromTheDashboard()
     {
         using var browser = new Browser();

@@ -21,6 +21,8 @@ public class LoginTests
         await browser.Post("btnLogin", new() { ["txtLog"] = "admin", ["txtPass"] = "Admin123", ["txtCap"] = "yanlış" });
         Assert.Equal("Verifikasiya kodu yalnışdır", browser.Text("lblerror"));
         Assert.Empty(browser.Redirects);
+        await browser.Get("Defaultt.aspx");
+        Assert.Equal(new[] { "/Logiin.aspx" }, browser.Redirects);
     }
 
     [Fact]
@@ -38,5 +40,17 @@ public class LoginTests
         using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
         var response = await http.GetAsync(Browser.Site + "invsearch.aspx");
         Assert.Equal("/Logiin.aspx", response.Headers.Location.ToString());
+    }
+
+    [Fact]
+    public async Task APageOpenedWithARefererButNotSignedInSendsTheBrowserToSignIn()
+    {
+        foreach (var page in new[] { "Defaultt.aspx", "montrng_reprt.aspx", "invsearch.aspx", "invstatistic.aspx", "riskshow.aspx", "riskadd.aspx",
+                     "docreg.aspx", "insreg.aspx", "insregadd.aspx", "NotificationEmail.aspx" })
+        {
+            using var browser = new Browser();
+            await browser.Get(page);
+            Assert.Equal(new[] { "/Logiin.aspx" }, browser.Redirects);
+        }
     }
 }

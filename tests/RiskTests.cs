@@ -37,6 +37,10 @@ public class RiskTests
         Assert.Equal("Sətir yeniləndi", browser.Text("lblMesg"));
         await browser.Post("btnAdd", new() { ["TextBox1"] = "R-8" });
         Assert.Equal("Xanaları düzgün doldurun", browser.Text("lblMesg"));
+        await browser.Post("btnAdd", Boxes(1, "R-8", "Məlumat itkisi", "Server otağı", "səkkiz", "9", "Yüksək", "Reputasiya", "Ehtiyat nüsxə", "4"));
+        Assert.Equal("Xanaları düzgün doldurun", browser.Text("lblMesg"));
+        await browser.Post("btnUpdate", new() { ["TextBox13"] = "üç" });
+        Assert.Equal("Xanaları düzgün doldurun", browser.Text("lblMesg"));
         await browser.Get("riskshow.aspx");
         Assert.Equal(new[] { "3", "9", "27" }, browser.Rows("grdgRisk")[row][4..7]);
 
@@ -61,6 +65,10 @@ public class RiskTests
         Assert.Equal(new[] { "T-7", "Ehtiyat nüsxə sistemi", "İT şöbəsi", "R-7", "72", "1" }, browser.Rows("grdgRisk")[row][1..]);
 
         await browser.Post($"grdgRisk$ctl{row + 2:00}$imgBtnUp");
+        await browser.Post("btnUpdate", new() { ["TextBox15"] = "iki" });
+        Assert.Equal("Xanaları düzgün doldurun", browser.Text("lblMesg"));
+        await browser.Post("btnAdd", Boxes(1, "T-8", "Ehtiyat nüsxə sistemi", "İT şöbəsi", "R-7", "yetmiş", "1"));
+        Assert.Equal("Xanaları düzgün doldurun", browser.Text("lblMesg"));
         await browser.Post("btnUpdate", new() { ["TextBox15"] = "2" });
         await browser.Get("riskadd.aspx");
         Assert.Equal("2", browser.Rows("grdgRisk")[row][6]);
@@ -73,5 +81,31 @@ public class RiskTests
         await browser.Post($"grdgRisk$ctl{row + 2:00}$imgBtn");
         await browser.Get("riskadd.aspx");
         Assert.DoesNotContain(browser.Rows("grdgRisk"), r => r[1] == "T-7");
+    }
+
+    [Theory]
+    [InlineData("riskshow.aspx", "TextBox13", 4)]
+    [InlineData("riskadd.aspx", "TextBox15", 6)]
+    public async Task TwoUsersEditingDifferentRowsEachUpdateTheirOwn(string page, string box, int cell)
+    {
+        using var first = await Open(page);
+        using var second = await Open(page);
+        var ids = new[] { "A-" + Guid.NewGuid().ToString("N")[..6], "B-" + Guid.NewGuid().ToString("N")[..6] };
+        foreach (var id in ids)
+        {
+            await first.Post("imgBtnAdd");
+            await first.Post("btnAdd", page == "riskshow.aspx" ? Boxes(1, id, "Virus", "Ofis", "2", "3", "Orta", "Yox", "Antivirus", "1")
+                : Boxes(1, id, "Antivirus", "İT şöbəsi", "R-1", "6", "1"));
+        }
+        await first.Get(page);
+        await second.Get(page);
+        var rows = first.Rows("grdgRisk").Select(r => r[1]).ToList();
+        await first.Post($"grdgRisk$ctl{rows.IndexOf(ids[0]) + 2:00}$imgBtnUp");
+        await second.Post($"grdgRisk$ctl{rows.IndexOf(ids[1]) + 2:00}$imgBtnUp");
+        await first.Post("btnUpdate", new() { [box] = "5" });
+        await first.Get(page);
+        var original = page == "riskshow.aspx" ? "2" : "1";
+        Assert.Equal(new[] { (ids[0], "5"), (ids[1], original) },
+            ids.Select(id => first.Rows("grdgRisk")[rows.IndexOf(id)]).Select(r => (r[1], r[cell])));
     }
 }
