@@ -44,17 +44,23 @@ namespace TalraVex
                 check();
             }
         }
-        public static List<double> cpuL = new List<double>();
-        public static List<string> cpuT = new List<string>();
-        public static List<double> ramL = new List<double>();
-        public static List<string> ramT = new List<string>();
-        public static List<double> hddL = new List<double>();
-        public static List<string> hddT = new List<string>();
-        public static List<double> netL = new List<double>();
-        public static List<double> netL1 = new List<double>();
-        public static List<string> netT = new List<string>();
-        public static List<string> netT1 = new List<string>();
-        [WebMethod]
+        // Each user's chart points live in the session, where the page methods read them.
+        private static T InSession<T>(string key) where T : new()
+        {
+            if (HttpContext.Current.Session[key] == null) HttpContext.Current.Session[key] = new T();
+            return (T)HttpContext.Current.Session[key];
+        }
+        public static List<double> cpuL { get { return InSession<List<double>>("cpuL"); } set { HttpContext.Current.Session["cpuL"] = value; } }
+        public static List<string> cpuT { get { return InSession<List<string>>("cpuT"); } set { HttpContext.Current.Session["cpuT"] = value; } }
+        public static List<double> ramL { get { return InSession<List<double>>("ramL"); } set { HttpContext.Current.Session["ramL"] = value; } }
+        public static List<string> ramT { get { return InSession<List<string>>("ramT"); } set { HttpContext.Current.Session["ramT"] = value; } }
+        public static List<double> hddL { get { return InSession<List<double>>("hddL"); } set { HttpContext.Current.Session["hddL"] = value; } }
+        public static List<string> hddT { get { return InSession<List<string>>("hddT"); } set { HttpContext.Current.Session["hddT"] = value; } }
+        public static List<double> netL { get { return InSession<List<double>>("netL"); } set { HttpContext.Current.Session["netL"] = value; } }
+        public static List<double> netL1 { get { return InSession<List<double>>("netL1"); } set { HttpContext.Current.Session["netL1"] = value; } }
+        public static List<string> netT { get { return InSession<List<string>>("netT"); } set { HttpContext.Current.Session["netT"] = value; } }
+        public static List<string> netT1 { get { return InSession<List<string>>("netT1"); } set { HttpContext.Current.Session["netT1"] = value; } }
+        [WebMethod(EnableSession = true)]
         public static string GetDataCPUChart()
         {
             if (HttpContext.Current.Session["cpuL"] != null)
@@ -73,14 +79,17 @@ namespace TalraVex
             ds.Tables.Add(dt);
             return ds.GetXml();
         }
-        public static string val;
-        public static string val1;
+        public string val;
+        public string val1;
         private void loadChart()
         {
+            cpuL = new List<double>();
+            cpuT = new List<string>();
             for(int i = 0; i < grdResultCpu.Rows.Count; i++)
             {
                 val = grdResultCpu.Rows[i].Cells[4].Text;
                 String finalString = Regex.Replace(val, "[^0-9.]", "");
+                if (finalString == "") continue;
                 float valuetest = float.Parse(finalString, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                 if (Session["cpuL"] != null)
                 {
@@ -101,7 +110,7 @@ namespace TalraVex
             }
         }
         //ramm
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string GetDataRamChart()
         {
             if (HttpContext.Current.Session["ramL"] != null)
@@ -122,14 +131,17 @@ namespace TalraVex
             return ds.GetXml();
         }
 
-        private static string RamMAxValue = "";
+        private static string RamMAxValue { get { return (string)HttpContext.Current.Session["RamMAxValue"] ?? ""; } set { HttpContext.Current.Session["RamMAxValue"] = value; } }
         private void loadChartRam()
         {
+            ramL = new List<double>();
+            ramT = new List<string>();
             for (int i = 0; i < grdResultRam.Rows.Count; i++)
             {
                 RamMAxValue = grdResultRam.Rows[i].Cells[3].Text;
                 val = grdResultRam.Rows[i].Cells[6].Text;
                 String finalString = Regex.Replace(val, "[^0-9.]", "");
+                if (finalString == "") continue;
                 float valuetest = float.Parse(finalString, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                 if (Session["ramL"] != null)
                 {
@@ -151,10 +163,13 @@ namespace TalraVex
         //hdd
         private void loadChartHdd()
         {
+            hddL = new List<double>();
+            hddT = new List<string>();
             for (int i = 0; i < grdResultHdd.Rows.Count; i++)
             {
                 val = grdResultHdd.Rows[i].Cells[6].Text;
                 String finalString = Regex.Replace(val, "[^0-9.]", "");
+                if (finalString == "") continue;
                 float valuetest = float.Parse(finalString, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                 if (Session["hddL"] != null)
                 {
@@ -185,12 +200,17 @@ namespace TalraVex
             chartNet.Series.Add("BytesSent");
             chartNet.Series["BytesSent"].Color = Color.Blue;
             chartNet.Series["BytesSent"].BorderWidth = 2;
+            netL = new List<double>();
+            netL1 = new List<double>();
+            netT = new List<string>();
+            netT1 = new List<string>();
             for (int i = 0; i < grdResultNet.Rows.Count; i++)
             {
                 string val = grdResultNet.Rows[i].Cells[5].Text.ToString();
                 string val1 = grdResultNet.Rows[i].Cells[6].Text.ToString();
                 String finalString = Regex.Replace(val, "[^0-9.]", "");
                 String finalString1 = Regex.Replace(val1, "[^0-9.]", "");
+                if (finalString == "" || finalString1 == "") continue;
                 float valuetest = float.Parse(finalString, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                 float valuetest1 = float.Parse(finalString1, System.Globalization.CultureInfo.InvariantCulture.NumberFormat);
                 valnet1 = valuetest.ToString();
@@ -561,7 +581,7 @@ namespace TalraVex
             }
             else
             {
-                lblInfoChartHost.Text = grdResultCpu.Rows[0].Cells[1].Text+" "+ grdResultCpu.Rows[0].Cells[3].Text;
+                lblInfoChartHost.Text = grdResultCpu.Rows.Count > 0 ? grdResultCpu.Rows[0].Cells[1].Text+" "+ grdResultCpu.Rows[0].Cells[3].Text : "";
                 loadChart();
                 loadChartRam();
                 loadChartHdd();

@@ -27,19 +27,26 @@ namespace TalraVex
 
 
 
-        public static List<double> cpuL = new List<double>();
-        public static List<string> cpuT = new List<string>();
+        // Each user's chart points and values live in the session, where the page methods read them.
+        private static T InSession<T>(string key) where T : new()
+        {
+            if (HttpContext.Current.Session[key] == null) HttpContext.Current.Session[key] = new T();
+            return (T)HttpContext.Current.Session[key];
+        }
 
-        public static List<double> ramL = new List<double>();
-        public static List<string> ramT = new List<string>();
+        public static List<double> cpuL { get { return InSession<List<double>>("cpuL"); } set { HttpContext.Current.Session["cpuL"] = value; } }
+        public static List<string> cpuT { get { return InSession<List<string>>("cpuT"); } set { HttpContext.Current.Session["cpuT"] = value; } }
 
-        public static List<double> hddL = new List<double>();
-        public static List<string> hddT = new List<string>();
+        public static List<double> ramL { get { return InSession<List<double>>("ramL"); } set { HttpContext.Current.Session["ramL"] = value; } }
+        public static List<string> ramT { get { return InSession<List<string>>("ramT"); } set { HttpContext.Current.Session["ramT"] = value; } }
 
-        public static List<double> netL = new List<double>();
-        public static List<double> netL1 = new List<double>();
-        public static List<string> netT = new List<string>();
-        public static List<string> netT1 = new List<string>();
+        public static List<double> hddL { get { return InSession<List<double>>("hddL"); } set { HttpContext.Current.Session["hddL"] = value; } }
+        public static List<string> hddT { get { return InSession<List<string>>("hddT"); } set { HttpContext.Current.Session["hddT"] = value; } }
+
+        public static List<double> netL { get { return InSession<List<double>>("netL"); } set { HttpContext.Current.Session["netL"] = value; } }
+        public static List<double> netL1 { get { return InSession<List<double>>("netL1"); } set { HttpContext.Current.Session["netL1"] = value; } }
+        public static List<string> netT { get { return InSession<List<string>>("netT"); } set { HttpContext.Current.Session["netT"] = value; } }
+        public static List<string> netT1 { get { return InSession<List<string>>("netT1"); } set { HttpContext.Current.Session["netT1"] = value; } }
 
 
 
@@ -89,35 +96,35 @@ namespace TalraVex
 
         private System.Data.DataSet ds;
         private System.Data.DataTable dt;
-        private static string RamMAxValue = "";
-        private static string HddMAxValue = "";
+        private static string RamMAxValue { get { return (string)HttpContext.Current.Session["RamMAxValue"] ?? ""; } set { HttpContext.Current.Session["RamMAxValue"] = value; } }
+        private static string HddMAxValue { get { return (string)HttpContext.Current.Session["HddMAxValue"] ?? ""; } set { HttpContext.Current.Session["HddMAxValue"] = value; } }
         public static int allOnlineUsers = 0;
-        private static string mention = "";
-        public static string data = null;
-        public static string dataram = null;
-        public static string datahdd = null;
-        public static string datanet = null;
-        public static string ipcpu = null;
-        public static string ipram = null;
-        public static string iphdd = null;
-        public static string ipnet = null;
-        public static string cpu = null;
-        public static string ram = null;
-        public static string hdd = null;
-        public static string net = null;
-        public static string okcpu = null;
-        public static string okhdd = null;
-        public static string okram = null;
-        public static string oknet = null;
+        private static string mention { get { return (string)HttpContext.Current.Session["mention"] ?? ""; } set { HttpContext.Current.Session["mention"] = value; } }
+        public string data { get { return (string)ViewState["data"]; } set { ViewState["data"] = value; } }
+        public string dataram { get { return (string)ViewState["dataram"]; } set { ViewState["dataram"] = value; } }
+        public string datahdd { get { return (string)ViewState["datahdd"]; } set { ViewState["datahdd"] = value; } }
+        public string datanet { get { return (string)ViewState["datanet"]; } set { ViewState["datanet"] = value; } }
+        public string ipcpu { get { return (string)ViewState["ipcpu"]; } set { ViewState["ipcpu"] = value; } }
+        public string ipram { get { return (string)ViewState["ipram"]; } set { ViewState["ipram"] = value; } }
+        public string iphdd { get { return (string)ViewState["iphdd"]; } set { ViewState["iphdd"] = value; } }
+        public string ipnet { get { return (string)ViewState["ipnet"]; } set { ViewState["ipnet"] = value; } }
+        public string cpu { get { return (string)ViewState["cpu"]; } set { ViewState["cpu"] = value; } }
+        public string ram { get { return (string)ViewState["ram"]; } set { ViewState["ram"] = value; } }
+        public string hdd { get { return (string)ViewState["hdd"]; } set { ViewState["hdd"] = value; } }
+        public string net { get { return (string)ViewState["net"]; } set { ViewState["net"] = value; } }
+        public string okcpu { get { return (string)ViewState["okcpu"]; } set { ViewState["okcpu"] = value; } }
+        public string okhdd { get { return (string)ViewState["okhdd"]; } set { ViewState["okhdd"] = value; } }
+        public string okram { get { return (string)ViewState["okram"]; } set { ViewState["okram"] = value; } }
+        public string oknet { get { return (string)ViewState["oknet"]; } set { ViewState["oknet"] = value; } }
         private string val = null;
         private string valram = null;
         private string valhdd = null;
         private string valnet = null;
         private string valnet1 = null;
-        public static int row_index = 0;
-        public static int mail = 0;
-        public static string mailIp = null;
-        public static string mailData = null;
+        public int row_index { get { return (int)(ViewState["row_index"] ?? 0); } set { ViewState["row_index"] = value; } }
+        public int mail { get { return (int)(ViewState["mail"] ?? 0); } set { ViewState["mail"] = value; } }
+        public string mailIp { get { return (string)ViewState["mailIp"]; } set { ViewState["mailIp"] = value; } }
+        public string mailData { get { return (string)ViewState["mailData"]; } set { ViewState["mailData"] = value; } }
         private string rslt;
 
         protected HtmlForm form1;
@@ -708,7 +715,7 @@ namespace TalraVex
 
 
 
-        [System.Web.Services.WebMethod
+        [System.Web.Services.WebMethod(EnableSession = true)
         ]
         public static string GetDataCPUChart()
         {
@@ -813,7 +820,7 @@ namespace TalraVex
             }
         }
 
-        [System.Web.Services.WebMethod]
+        [System.Web.Services.WebMethod(EnableSession = true)]
         public static string GetDataRamChart()
         {
             if (HttpContext.Current.Session["ramL"] != null)
@@ -924,7 +931,7 @@ namespace TalraVex
             }
         }
 
-        [System.Web.Services.WebMethod
+        [System.Web.Services.WebMethod(EnableSession = true)
         ]
         public static string GetDataHddChart()
         {
@@ -1033,7 +1040,7 @@ namespace TalraVex
             }
         }
 
-        [System.Web.Services.WebMethod
+        [System.Web.Services.WebMethod(EnableSession = true)
         ]
         public static string GetDataNetChart()
         {
@@ -1351,6 +1358,7 @@ namespace TalraVex
                     lblNetRecived.Text = dt.Rows[0][3].ToString() + " " + dt.Rows[0][4].ToString().Substring(dt.Rows[0][4].ToString().Length - 4, 4);
                     net = "ok";
                     loadChartNet();
+                    break;
                 }
             }
         }
@@ -1424,6 +1432,7 @@ namespace TalraVex
                     lblNetRecived.Text = dt.Rows[0][3].ToString() + " " + dt.Rows[0][4].ToString().Substring(dt.Rows[0][4].ToString().Length - 4, 4);
                     net = "okram";
                     loadChartNet();
+                    break;
                 }
             }
         }
@@ -1483,6 +1492,7 @@ namespace TalraVex
                     lblNetRecived.Text = dt.Rows[0][3].ToString() + " " + dt.Rows[0][4].ToString().Substring(dt.Rows[0][4].ToString().Length - 4, 4);
                     net = "okhdd";
                     loadChartNet();
+                    break;
                 }
             }
             ds = null;
@@ -1599,7 +1609,7 @@ namespace TalraVex
                 {
                     string hddI = Regex.Replace(grdUsageHdd.Rows[i].Cells[4].Text, "[^0-9.]", "");
                     string hdd0 = Regex.Replace(grdUsageHdd.Rows[i].Cells[6].Text, "[^0-9.]", "");
-                    decimal result = ((Math.Round(decimal.Parse(hdd0)) * 100) / Math.Round(decimal.Parse(hddI)));
+                    decimal result = Math.Round(decimal.Parse(hddI)) != 0 ? ((Math.Round(decimal.Parse(hdd0)) * 100) / Math.Round(decimal.Parse(hddI))) : 0;
                     if (Math.Round(decimal.Parse(result.ToString())) > limit) { grdUsageHdd.Rows[i].BackColor = Color.FromArgb(255, 51, 51); mailData = null; mailIp = null; mail = 1; mailIp = grdUsageHdd.Rows[i].Cells[1].Text.ToString(); mailData = "HDD usage: " + grdUsageHdd.Rows[i].Cells[5].Text.ToString() + "HOSTNAME: " + grdUsageHdd.Rows[i].Cells[3].Text.ToString(); }
                     else if (Math.Round(decimal.Parse(result.ToString())) < limit)
                     {
@@ -1617,7 +1627,7 @@ namespace TalraVex
                 {
                     string ramI = Regex.Replace(grdUsageRam.Rows[i].Cells[4].Text, "[^0-9.]", "");
                     string ram0 = Regex.Replace(grdUsageRam.Rows[i].Cells[6].Text, "[^0-9.]", "");
-                    decimal result = ((Math.Round(decimal.Parse(ram0)) * 100) / Math.Round(decimal.Parse(ramI)));
+                    decimal result = Math.Round(decimal.Parse(ramI)) != 0 ? ((Math.Round(decimal.Parse(ram0)) * 100) / Math.Round(decimal.Parse(ramI))) : 0;
                     if (Math.Round(decimal.Parse(result.ToString())) > limit) { grdUsageRam.Rows[i].BackColor = Color.FromArgb(255, 51, 51); mailData = null; mailIp = null; mail = 1; mailIp = grdUsageRam.Rows[i].Cells[1].Text.ToString(); mailData = "RAM usage: " + grdUsageRam.Rows[i].Cells[5].Text.ToString() + "HOSTNAME: " + grdUsageRam.Rows[i].Cells[3].Text.ToString(); }
                     else if (Math.Round(decimal.Parse(result.ToString())) < limit)
                     {
@@ -1679,7 +1689,7 @@ namespace TalraVex
                     string hddI = Regex.Replace(grdUsageHdd.Rows[i].Cells[4].Text, "[^0-9.]", "");
                     string hdd0 = Regex.Replace(grdUsageHdd.Rows[i].Cells[6].Text, "[^0-9.]", "");
 
-                    decimal result = ((Math.Round(decimal.Parse(hdd0)) * 100) / Math.Round(decimal.Parse(hddI)));
+                    decimal result = Math.Round(decimal.Parse(hddI)) != 0 ? ((Math.Round(decimal.Parse(hdd0)) * 100) / Math.Round(decimal.Parse(hddI))) : 0;
                     if (Math.Round(decimal.Parse(result.ToString())) > limit) { grdUsageHdd.Rows[i].BackColor = Color.FromArgb(255, 51, 51); mailData = null; mailIp = null; mail = 1; mailIp = grdUsageHdd.Rows[i].Cells[1].Text.ToString(); mailData = "HDD usage: " + grdUsageHdd.Rows[i].Cells[5].Text.ToString() + "HOSTNAME: " + grdUsageHdd.Rows[i].Cells[3].Text.ToString(); }
                     else if (Math.Round(decimal.Parse(result.ToString())) < limit)
                     {
@@ -1698,7 +1708,7 @@ namespace TalraVex
                 {
                     string ramI = Regex.Replace(grdUsageRam.Rows[i].Cells[4].Text, "[^0-9.]", "");
                     string ram0 = Regex.Replace(grdUsageRam.Rows[i].Cells[6].Text, "[^0-9.]", "");
-                    decimal result = ((Math.Round(decimal.Parse(ram0)) * 100) / Math.Round(decimal.Parse(ramI)));
+                    decimal result = Math.Round(decimal.Parse(ramI)) != 0 ? ((Math.Round(decimal.Parse(ram0)) * 100) / Math.Round(decimal.Parse(ramI))) : 0;
                     if (Math.Round(decimal.Parse(result.ToString())) > limit) { grdUsageRam.Rows[i].BackColor = Color.FromArgb(255, 51, 51); mailData = null; mailIp = null; mail = 1; mailIp = grdUsageRam.Rows[i].Cells[1].Text.ToString(); mailData = "RAM usage: " + grdUsageRam.Rows[i].Cells[5].Text.ToString() + "HOSTNAME: " + grdUsageRam.Rows[i].Cells[3].Text.ToString(); }
                     else if (Math.Round(decimal.Parse(result.ToString())) < limit)
                     {
@@ -1982,7 +1992,7 @@ namespace TalraVex
             divChartRam.Visible = false;
             grdUsageRam.DataSource = null;
             grdUsageRam.DataBind();
-            ds = client.slctUsageRambyHost(drpHostList.SelectedItem.Text);
+            ds = client.slctUsageRambyHost(dataram);
             dt = new System.Data.DataTable();
             dt = ds.Tables[0];
 
@@ -2192,6 +2202,8 @@ namespace TalraVex
             ramT.Clear();
             hddT.Clear();
             netT.Clear();
+            netL1.Clear();
+            netT1.Clear();
             chartM.Visible = false;
             divAlarmWarning.Visible = false;
             grdAlarmWarning.DataSource = null;
@@ -2252,6 +2264,7 @@ namespace TalraVex
         protected void grdAlarmWarning_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
             grdAlarmWarning.PageIndex = e.NewPageIndex;
+            grdAlarmWarning.DataSource = client.slctAlarmWarning(lblHeaderAW.Text == "Həyəcan" ? 90 : 80);
             grdAlarmWarning.DataBind();
         }
 
@@ -2272,6 +2285,7 @@ namespace TalraVex
             if (mail == 1)
             {
                 MailSetting();
+                mail = 0;
             }
         }
 

@@ -61,4 +61,19 @@ public class DashboardTests
         await browser.Send(new HttpRequestMessage(HttpMethod.Post, "Defaultt.aspx/GetDataCPUChart") { Content = new StringContent("{}", Encoding.UTF8, "application/json") });
         Assert.Contains("<L>84.7</L>", System.Text.Json.JsonDocument.Parse(browser.Body).RootElement.GetProperty("d").GetString());
     }
+
+    [Fact]
+    public async Task EachUsersChartsFollowTheirOwnPcAndANewPcStartsTheNetChartAfresh()
+    {
+        using var first = await Dashboard();
+        using var second = await Dashboard();
+        await first.Post("grdUsageCpu$ctl03$imgBtn");
+        await second.Post("grdUsageCpu$ctl02$imgBtn");
+        await first.Post("Timer1");
+        Assert.Equal(new[] { "84.7", "84.7" }, first.Rows("chrtCpu").Select(r => r[1]));
+        Assert.Equal(new[] { "850.25", "120.5" }, second.Rows("chrtNet").Select(r => r[1]));
+
+        await second.Post("grdUsageCpu$ctl03$imgBtn");
+        Assert.Equal(new[] { "210.4", "35.75" }, second.Rows("chrtNet").Select(r => r[1]));
+    }
 }

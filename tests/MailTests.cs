@@ -49,5 +49,9 @@ public class MailTests(SiteFixture site)
         Assert.Equal(recipients, received.Select(m => m.Split('\n')[0].Substring("To: ".Length)).ToHashSet());
         Assert.All(received, m => Assert.Contains("Subject: İTİMS Xəbərdarlıq", m));
         Assert.All(received, m => Assert.Contains("IP Adres: 192.168.10.11", m));
+
+        await browser.Post("Timer2");
+        await Task.Delay(2000);
+        Assert.Equal(before + 5, Directory.GetFiles(folder).Length);
     }
 }

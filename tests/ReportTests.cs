@@ -36,6 +36,18 @@ public class ReportTests
     }
 
     [Fact]
+    public async Task EachSearchChartsOnlyItsOwnRowsForItsOwnUser()
+    {
+        using var first = await Report("1", "192.168.10.12", byDates: false);
+        using var second = await Report("1", "192.168.10.11", byDates: false);
+        await first.Post("btnSearch", new() { ["drpbykategory"] = "192.168.10.12", ["drpPeriod"] = "3" });
+        await first.Post("btnSearch", new() { ["drpbykategory"] = "192.168.10.12", ["drpPeriod"] = "3" });
+        await second.Post("btnSearch", new() { ["drpbykategory"] = "192.168.10.11", ["drpPeriod"] = "3" });
+        foreach (var browser in new[] { first, second })
+            Assert.Equal(browser.Rows("grdResultCpu").Select(r => r[4]), browser.Rows("chrtCpu").Select(r => r[1]));
+    }
+
+    [Fact]
     public async Task ADateRangeSearchForAHostGivesOnlyTheRowsInsideIt()
     {
         using var browser = await Report("2", "PC-ADMIN", byDates: true);
