@@ -152,6 +152,7 @@ namespace TalraVex
 
         private void addDrp1Item()
         {
+            drpIp.Items.Clear();
             drpIp.Items.Insert(0, new System.Web.UI.WebControls.ListItem("Kateqoriya Seçin", "0"));
   
             drpIp.Items.Insert(1, new System.Web.UI.WebControls.ListItem("Marka", "1"));
@@ -338,6 +339,7 @@ namespace TalraVex
             }
             else
             {
+                drp2.Items.Clear();
                 param = "Parametrə uyğun seçin";
             }
             drp2.Items.Insert(0, new System.Web.UI.WebControls.ListItem(param, "0"));
@@ -374,6 +376,8 @@ namespace TalraVex
 
         private void grdResultbind()
         {
+            grdResult.DataSource = null;
+            grdResult.DataBind();
             if (drpIp.SelectedItem.Value.ToString() == "1")
             {
                 ds = client.slctForDrpcompSysModelbyParam(drp2.SelectedItem.Text);
@@ -640,6 +644,8 @@ namespace TalraVex
             else
             {
                 grdAll.Visible = true;
+                grdAll.DataSource = null;
+                grdAll.DataBind();
                 ds = client.slct(txtSearch.Text.Trim());
                 dt = ds.Tables[0];
                 grdAll.DataSource = dt;
@@ -857,7 +863,6 @@ namespace TalraVex
             htmlparser.Parse(stringReader);
 
             document.Close();
-            Response.Write(document);
             Response.End();
             grid.DataBind();
         }

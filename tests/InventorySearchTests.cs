@@ -41,6 +41,9 @@ public class InventorySearchTests
         await browser.Post("btn_search", new() { ["txtSearch"] = "katib" });
         var row = Assert.Single(browser.Rows("grdAll"));
         Assert.Equal(new[] { "192.168.10.12", "PC-KATIB", "rauf" }, new[] { row[0], row[2], row[3] });
+        await browser.Post("btn_search", new() { ["txtSearch"] = "heç nə" });
+        Assert.Empty(browser.Rows("grdAll"));
+        Assert.Equal("Axtarışınıza uyğun məlumat tapılmadı!", browser.Text("lblInfo"));
 
         await browser.Post("drpIp", new() { ["drpIp"] = "17" });
         await browser.Post("btn_search", new() { ["txtSearch"] = "Office" });
