@@ -10,6 +10,7 @@ using System.Net;
 using System.Web.Configuration;
 using System.Net.Configuration;
 using System.IO;
+using System.Linq;
 
 
 
@@ -251,7 +252,7 @@ namespace TalraVex
                     {
                         lblMessg.Text = "Yalnız PDF fayl yükləyin!";
                     }
-                    else if (File.Exists(MapPath(System.IO.Path.Combine("PDF file/", fileName))))
+                    else if (client.SlctDoc().Tables[0].Rows.Cast<DataRow>().Any(r => r[0].ToString() == fileName))
                     {
                         lblMessg.Text = "Bu adda fayl artıq yüklənib!";
                     }

@@ -101,6 +101,8 @@ namespace TalraVex
         protected void btn_search_Click(object sender, EventArgs e)
         {
             lblInfo.Visible = false; lblumusay.Visible = false; grdgLastRows.Visible = false;grdResult.Visible = false;
+            grdAll.DataSource = null;
+            grdAll.DataBind();
             grdgAllBind();
         }
 
@@ -145,6 +147,8 @@ namespace TalraVex
             serachbox.Visible = true;
             checkInv(); lblumusay.Visible = false; lblInfo.Visible = false; grdgLastRows.Visible = false; grdAll.Visible = false;
             grdResult.Visible = true;
+            grdResult.DataSource = null;
+            grdResult.DataBind();
             grdResultbind();
             if (grdResult.Rows.Count == 0) { lblInfo.Visible = true; lblInfo.Text = "Axtarışınıza uyğun məlumat tapılmadı!"; }
                        
@@ -376,8 +380,6 @@ namespace TalraVex
 
         private void grdResultbind()
         {
-            grdResult.DataSource = null;
-            grdResult.DataBind();
             if (drpIp.SelectedItem.Value.ToString() == "1")
             {
                 ds = client.slctForDrpcompSysModelbyParam(drp2.SelectedItem.Text);
@@ -644,8 +646,6 @@ namespace TalraVex
             else
             {
                 grdAll.Visible = true;
-                grdAll.DataSource = null;
-                grdAll.DataBind();
                 ds = client.slct(txtSearch.Text.Trim());
                 dt = ds.Tables[0];
                 grdAll.DataSource = dt;

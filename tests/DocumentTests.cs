@@ -43,6 +43,8 @@ public class DocumentTests
         await browser.Get("docreg.aspx");
         await browser.Post($"grdReslt$ctl{row + 2:00}$btnDelete");
         Assert.DoesNotContain(browser.Rows("grdReslt"), r => r[2] == name);
+        await browser.Post("btnAdd", Details, upload: ("FileUpload1", name, pdf));
+        Assert.Equal("Fayl yükləndi", browser.Text("lblMessg"));
         File.Delete(file);
     }
 
