@@ -131,7 +131,7 @@ namespace TalraVex
             return ds.GetXml();
         }
 
-        private static string RamMAxValue { get { return (string)HttpContext.Current.Session["RamMAxValue"] ?? ""; } set { HttpContext.Current.Session["RamMAxValue"] = value; } }
+        private static string RamMAxValue { get { return (string)HttpContext.Current.Session["ReportRamMAxValue"] ?? ""; } set { HttpContext.Current.Session["ReportRamMAxValue"] = value; } }
         private void loadChartRam()
         {
             ramL = new List<double>();
