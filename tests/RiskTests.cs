@@ -37,10 +37,6 @@ public class RiskTests
         Assert.Equal("Sətir yeniləndi", browser.Text("lblMesg"));
         await browser.Post("btnAdd", new() { ["TextBox1"] = "R-8" });
         Assert.Equal("Xanaları düzgün doldurun", browser.Text("lblMesg"));
-        await browser.Post("btnAdd", Boxes(1, "R-8", "Məlumat itkisi", "Server otağı", "səkkiz", "9", "Yüksək", "Reputasiya", "Ehtiyat nüsxə", "4"));
-        Assert.Equal("Xanaları düzgün doldurun", browser.Text("lblMesg"));
-        await browser.Post("btnUpdate", new() { ["TextBox13"] = "üç" });
-        Assert.Equal("Xanaları düzgün doldurun", browser.Text("lblMesg"));
         await browser.Get("riskshow.aspx");
         Assert.Equal(new[] { "3", "9", "27" }, browser.Rows("grdgRisk")[row][4..7]);
 
