@@ -80,7 +80,7 @@ namespace TalraVex
             return ds.GetXml();
         }
         public string val;
-        public string val1;
+        public static string val1;
         private void loadChart()
         {
             cpuL = new List<double>();
