@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Defaulblank.aspx.cs" Inherits="TalraVex.montrng_reprt" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="montrng_reprt.aspx.cs" Inherits="TalraVex.montrng_reprt" %>
 
 <!DOCTYPE html>
 <html>
