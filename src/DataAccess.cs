@@ -20,12 +20,7 @@ namespace TalraVex
         {
             WebSrvc _Service = new WebSrvc();
 
-            DataSet _result = new DataSet();
-
-            // The empty DataSet made above is discarded; callers receive whatever slctLogin
-            // returns.
-            _result = _Service.slctLogin(UserName, Password);
-            return _result;
+            return _Service.slctLogin(UserName, Password);
 
 
         }
