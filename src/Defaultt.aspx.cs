@@ -270,8 +270,8 @@ namespace TalraVex
 
                 fillDrps();
 
-                DataTable slctAlarmWarning90 = client.slctAlarmWarning(90);
-                DataTable slctAlarmWarning80 = client.slctAlarmWarning(80);
+                DataTable slctAlarmWarning90 = client.slctAlarmWarning(limit);
+                DataTable slctAlarmWarning80 = client.slctAlarmWarning(lim);
                 lblCountAllUser.Text = lblCountAllUserW.Text = allOnlineUsers.ToString();
                 lblCountWarning.Value = slctAlarmWarning80.Rows.Count.ToString(); // Warning / xəbərdarlıq
                 lblCountAlarm.Value = slctAlarmWarning90.Rows.Count.ToString();
@@ -2214,7 +2214,7 @@ namespace TalraVex
         protected void btnUserAlarm_Click(object sender, EventArgs e)
         {
             ClearCharts(); // Clear Grid && Charts
-            DataTable slctAlarmWarning = client.slctAlarmWarning(90);
+            DataTable slctAlarmWarning = client.slctAlarmWarning(limit);
 
             lblHeaderAW.Text = "Həyəcan";
             grdAlarmWarning.DataSource = slctAlarmWarning;
@@ -2225,7 +2225,7 @@ namespace TalraVex
         protected void btnUserWarning_Click(object sender, EventArgs e)
         {
             ClearCharts(); // Clear Grid && Charts
-            DataTable slctAlarmWarning = client.slctAlarmWarning(80);
+            DataTable slctAlarmWarning = client.slctAlarmWarning(lim);
 
             lblHeaderAW.Text = "Xəbərdarlıq";
             grdAlarmWarning.DataSource = slctAlarmWarning;
@@ -2264,7 +2264,7 @@ namespace TalraVex
         protected void grdAlarmWarning_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
             grdAlarmWarning.PageIndex = e.NewPageIndex;
-            grdAlarmWarning.DataSource = client.slctAlarmWarning(lblHeaderAW.Text == "Həyəcan" ? 90 : 80);
+            grdAlarmWarning.DataSource = client.slctAlarmWarning(lblHeaderAW.Text == "Həyəcan" ? limit : lim);
             grdAlarmWarning.DataBind();
         }
 
