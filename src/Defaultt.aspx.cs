@@ -96,8 +96,8 @@ namespace TalraVex
 
         private System.Data.DataSet ds;
         private System.Data.DataTable dt;
-        private static string RamMAxValue { get { return (string)HttpContext.Current.Session["RamMAxValue"] ?? ""; } set { HttpContext.Current.Session["RamMAxValue"] = value; } }
-        private static string HddMAxValue { get { return (string)HttpContext.Current.Session["HddMAxValue"] ?? ""; } set { HttpContext.Current.Session["HddMAxValue"] = value; } }
+        private static string RamMaxValue { get { return (string)HttpContext.Current.Session["RamMaxValue"] ?? ""; } set { HttpContext.Current.Session["RamMaxValue"] = value; } }
+        private static string HddMaxValue { get { return (string)HttpContext.Current.Session["HddMaxValue"] ?? ""; } set { HttpContext.Current.Session["HddMaxValue"] = value; } }
         public static int allOnlineUsers = 0;
         private static string mention { get { return (string)HttpContext.Current.Session["mention"] ?? ""; } set { HttpContext.Current.Session["mention"] = value; } }
         public string data { get { return (string)ViewState["data"]; } set { ViewState["data"] = value; } }
@@ -836,7 +836,7 @@ namespace TalraVex
 
             for (int i = 0; i < ramL.Count; i++)
             {
-                table.Rows.Add(ramL[i], ramT[i], Regex.Replace(RamMAxValue, "[^0-9.]", ""));
+                table.Rows.Add(ramL[i], ramT[i], Regex.Replace(RamMaxValue, "[^0-9.]", ""));
             }
 
             var dataSet = new DataSet { Tables = { table } };
@@ -863,13 +863,13 @@ namespace TalraVex
                     dt = new System.Data.DataTable();
                     dt = ds.Tables[0];
                     object valras = dt.Rows[0][5]; //RAM Satır replace edilsin
-                    RamMAxValue = dt.Rows[0][3].ToString();
+                    RamMaxValue = dt.Rows[0][3].ToString();
                     valram = valras.ToString();
                 }
                 else if (ram == "okram")
                 {
                     valram = grdUsageRam.Rows[row_index].Cells[6].Text.ToString(); //RAM Usage
-                    RamMAxValue = grdUsageRam.Rows[row_index].Cells[4].Text.ToString();
+                    RamMaxValue = grdUsageRam.Rows[row_index].Cells[4].Text.ToString();
                 }
                 else if (ram == "okhdd")
                 {
@@ -879,7 +879,7 @@ namespace TalraVex
                     dt = new System.Data.DataTable();
                     dt = ds.Tables[0];
                     object valras1 = dt.Rows[0][5]; //RAM Satır replace edilsin
-                    RamMAxValue = dt.Rows[0][3].ToString();
+                    RamMaxValue = dt.Rows[0][3].ToString();
                     valram = valras1.ToString();
                 }
                 else if (ram == "oknet")
@@ -890,7 +890,7 @@ namespace TalraVex
                     dt = new System.Data.DataTable();
                     dt = ds.Tables[0];
                     object valras2 = dt.Rows[0][5]; //RAM Satır replace edilsin
-                    RamMAxValue = dt.Rows[0][3].ToString();
+                    RamMaxValue = dt.Rows[0][3].ToString();
                     valram = valras2.ToString();
                 }
 
@@ -948,7 +948,7 @@ namespace TalraVex
 
             for (int i = 0; i < hddL.Count; i++)
             {
-                table.Rows.Add(hddL[i], hddT[i], Regex.Replace(HddMAxValue, "[^0-9.]", ""));
+                table.Rows.Add(hddL[i], hddT[i], Regex.Replace(HddMaxValue, "[^0-9.]", ""));
             }
 
             var dataSet = new DataSet { Tables = { table } };
@@ -974,7 +974,7 @@ namespace TalraVex
                     dt = new System.Data.DataTable();
                     dt = ds.Tables[0];
                     object valsh = dt.Rows[0][5]; //HDD Satır replace edilsin
-                    HddMAxValue = dt.Rows[0][3].ToString();
+                    HddMaxValue = dt.Rows[0][3].ToString();
                     valhdd = valsh.ToString();
                 }
                 else if (hdd == "okram")
@@ -985,13 +985,13 @@ namespace TalraVex
                     dt = new System.Data.DataTable();
                     dt = ds.Tables[0];
                     object valsh1 = dt.Rows[0][5]; //HDD Satır replace edilsin
-                    HddMAxValue = dt.Rows[0][3].ToString();
+                    HddMaxValue = dt.Rows[0][3].ToString();
                     valhdd = valsh1.ToString();
                 }
                 else if (hdd == "okhdd")
                 {
                     valhdd = grdUsageHdd.Rows[row_index].Cells[6].Text.ToString(); //HDD Usage
-                    HddMAxValue = grdUsageHdd.Rows[row_index].Cells[4].Text.ToString();
+                    HddMaxValue = grdUsageHdd.Rows[row_index].Cells[4].Text.ToString();
                 }
                 else if (hdd == "oknet")
                 {
@@ -1001,7 +1001,7 @@ namespace TalraVex
                     dt = new System.Data.DataTable();
                     dt = ds.Tables[0];
                     object valsh2 = dt.Rows[0][5]; //HDD Satır replace edilsin
-                    HddMAxValue = dt.Rows[0][3].ToString();
+                    HddMaxValue = dt.Rows[0][3].ToString();
                     valhdd = valsh2.ToString();
                 }
 

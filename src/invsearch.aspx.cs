@@ -130,7 +130,7 @@ namespace TalraVex
             grdLastRow();
             grdgLastRows.PageIndex = e.NewPageIndex;
             grdgLastRows.DataBind();
-            grdLastRowHeadre();
+            grdLastRowHeader();
             checkInv();
         }
 
@@ -359,12 +359,12 @@ namespace TalraVex
             if (dt.Rows.Count != 0)
             {
                 grdgLastRows.DataBind();
-                grdLastRowHeadre();
+                grdLastRowHeader();
                 lblInfo.Text = "Bazaya daxil olan ən son verilənlər";
                 lblInfo.ForeColor = ColorTranslator.FromHtml("#355555");
             }
         }
-        private void grdLastRowHeadre()
+        private void grdLastRowHeader()
         {
             grdgLastRows.HeaderRow.Cells[0].Text = "İP Ünvanı";
             grdgLastRows.HeaderRow.Cells[1].Text = "Mac Ünvanı";

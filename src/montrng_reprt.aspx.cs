@@ -124,21 +124,21 @@ namespace TalraVex
             dt.Columns.Add("M", typeof(string));
             for (int i = 0; i < ramL.Count; i++)
             {
-                dt.Rows.Add(ramL[i], ramT[i], Regex.Replace(RamMAxValue, "[^0-9.]", ""));
+                dt.Rows.Add(ramL[i], ramT[i], Regex.Replace(RamMaxValue, "[^0-9.]", ""));
             }
             DataSet ds = new DataSet();
             ds.Tables.Add(dt);
             return ds.GetXml();
         }
 
-        private static string RamMAxValue { get { return (string)HttpContext.Current.Session["ReportRamMAxValue"] ?? ""; } set { HttpContext.Current.Session["ReportRamMAxValue"] = value; } }
+        private static string RamMaxValue { get { return (string)HttpContext.Current.Session["ReportRamMaxValue"] ?? ""; } set { HttpContext.Current.Session["ReportRamMaxValue"] = value; } }
         private void loadChartRam()
         {
             ramL = new List<double>();
             ramT = new List<string>();
             for (int i = 0; i < grdResultRam.Rows.Count; i++)
             {
-                RamMAxValue = grdResultRam.Rows[i].Cells[3].Text;
+                RamMaxValue = grdResultRam.Rows[i].Cells[3].Text;
                 val = grdResultRam.Rows[i].Cells[6].Text;
                 String finalString = Regex.Replace(val, "[^0-9.]", "");
                 if (finalString == "") continue;
